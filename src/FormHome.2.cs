@@ -969,6 +969,7 @@ namespace WindowsFormsApplication_AirSet
                 UInt32 iset = Convert.ToUInt32(Iset.InnerXml);
                 UInt32 imin = Convert.ToUInt32(Imin.InnerXml);
                 UInt32 pwr = Convert.ToUInt32(pwr_out.InnerXml);
+                Main_Chart_Update(pwr, iset, imin, uiIout);
             }
             catch { }
         } 

@@ -15,10 +15,7 @@ using System.IO.Ports;
 using Microsoft.Win32;
 using System.Drawing;
 
-using OBID;
 using System.Xml.Linq;
-using OBID.Reader;
-using OBID.HID;
 
 namespace WindowsFormsApplication_AirSet
 {

@@ -14,7 +14,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using OBIDISC4NET_General;
 
 namespace WindowsFormsApplication_AirSet
 {

@@ -13,7 +13,7 @@ using System;
 using System.Timers;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using MessageBox_Auto_Focus;
+using lormeZa_Driver.Uti.CmdLib;
 
 #endregion
 

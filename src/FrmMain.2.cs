@@ -12,10 +12,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
-using OBIDISC4NET.TagHandler.TagHandler_SRD;
-using OBIDISC4NET.HFactoryHandler.Factory_SRD;
-using OBIDISC4NET.AccessProtocol.ISO15693;
-using OBIDISC4NET.Port.PortHandler.UsbHandler;
 using System.Linq.Expressions;
 using System.Xml;
 

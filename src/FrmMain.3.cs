@@ -48,12 +48,13 @@ namespace WindowsFormsApplication_AirSet
             lab_TotalSetNum.Text = txt;
         }
 
-        private void update_status_lab(string str)
+        private bool update_status_lab(string str)
         {
             label_STATUS.Text = str;
             // Resets to black so a red error color set by the two-argument overload does not carry
             // over to later messages.
             label_STATUS.ForeColor = Color.Black;
+            return true;
         }
 
         private void update_status_lab(string str, Color col)

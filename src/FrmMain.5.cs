@@ -12,7 +12,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using System.Resources;
-using OBIDISC4NET;
 using Telerik.WinControls.UI;
 using CheckSum;
 
@@ -21,74 +20,6 @@ namespace WindowsFormsApplication_AirSet
 {
     public partial class FrmMain : Form
     {
-        /// <summary>
-        /// Source of every value written (channel currents, minimum voltages, DMX address) and
-        /// receiver of what is read (driver type, current range, notes). It is called from the tick
-        /// handler, which a Windows Forms timer runs on the UI thread.
-        /// </summary>
-        private FormHome frmHome;
-        //*******************************
-        private byte bStatus_USB_Write_In_Process;
-        /// <summary>
-        /// Set to 3 when a reply at steps 2 or 4 is missing, fails its checksum or carries 0x15 in
-        /// byte 2.
-        /// </summary>
-        private byte usb_read_res;
-        /// <summary>
-        /// Outcome code read at step 35: 0 means success, 2 means the current-limit read at step 8
-        /// failed, and 3 means a later reply was missing, corrupt or refused. The value 1 selects
-        /// str_Err6 there.
-        /// </summary>
-        private byte usb_set_res;
-        /// <summary>
-        /// 1 when the word in reply bytes 7 and 8 at step 4 equals 0xFFFF, otherwise 0. It is
-        /// passed to frmHome.GetSubIoutSet for channels B to E, so their setpoints follow the
-        /// detected driver type.
-        /// </summary>
-        private byte mult_drv_type;
-
-        /// <summary>
-        /// Stopped at the start of every write tick, so it never runs alongside the sequence.
-        /// </summary>
-        private System.Windows.Forms.Timer tmr_Connect;
-        private ToolStripButton tBtn_OTP;
-        private ToolStripButton tBtn_D4i;
-        /// <summary>
-        /// Paces the sequence: 100 ms after a send so the reply has time to arrive, 5 ms after a
-        /// read, and 500 ms before the read-back.
-        /// </summary>
-        private System.Windows.Forms.Timer tmr_usb_Write;
-        private ToolStripButton tBtn_DAL;
-        /// <summary>
-        /// Used both ways: it writes the checksum into the last byte of each outgoing frame, and a
-        /// received frame counts as intact only when its checksum over the received bytes returns
-        /// zero.
-        /// </summary>
-        private CRC CrcCheck = new CRC();
-        /// <summary>
-        /// SendMessage reports whether a frame went out, but only step 1 acts on that result; later
-        /// sends proceed regardless, and their failure shows up only as a missing reply.
-        /// </summary>
-        private CBL CBL_PRG;
-        /// <summary>
-        /// Status texts for update_status_lab: str_Err6 for a failed first send or usb_set_res 1,
-        /// str_Err4 for code 2, and str_Err5 for code 3.
-        /// </summary>
-        string str_Err4;
-        string str_Err5;
-        string str_Err6;
-        /// <summary>
-        /// str_Writing is shown once the first frame is sent; str_Wait_Reset is shown during the
-        /// 500 ms wait before the read-back.
-        /// </summary>
-        string str_Writing;
-        string str_Wait_Reset;
-        /// <summary>
-        /// Holds the word from bytes 11 and 12 of the step 8 reply, or 0x3E7 when that reply is too
-        /// short to carry it; it is passed on to frmHome.SetNotes.
-        /// </summary>
-        private ushort pwr_max;
-
         /// <summary>
         /// All frames share one layout: 0x55 first, byte 1 equal to the frame length minus two
         /// (0x06 for 8 bytes, 0x07 for 9, 0x08 for 10, 0x0A for 12), byte 2 set to 0x50 on setting
@@ -150,14 +81,14 @@ namespace WindowsFormsApplication_AirSet
                     {
                         if (readbuf[2] == 0x15)
                         {
-                            usb_read_res = 3;
+                            usb_set_res = 3;
                         }
                     }
                     else
-                        usb_read_res = 3;
+                        usb_set_res = 3;
                 }
                 else
-                    usb_read_res = 3;
+                    usb_set_res = 3;
                 bStatus_USB_Write_In_Process++;
                 // A read step waits only 5 ms before the next send, since the reply has already
                 // been taken.
@@ -186,7 +117,7 @@ namespace WindowsFormsApplication_AirSet
                     if (CrcCheck.GetChecksum(readbuf, 1, readed) == 0)
                     {
                         // Type detection and hiding the buttons happen only for a valid reply
-                        // without 0x15; any failure sets usb_read_res and skips both.
+                        // without 0x15; any failure sets usb_set_res and skips both.
                         if (readbuf[2] != 0x15)
                         {
                             // The word is little-endian. readbuf[7] = 0xFF and readbuf[8] = 0xFF
@@ -206,13 +137,13 @@ namespace WindowsFormsApplication_AirSet
                             tBtn_D4i.Visible = false;
                         }
                         else
-                            usb_read_res = 3;
+                            usb_set_res = 3;
                     }
                     else
-                        usb_read_res = 3;
+                        usb_set_res = 3;
                 }
                 else
-                    usb_read_res = 3;
+                    usb_set_res = 3;
                 bStatus_USB_Write_In_Process++;
                 tmr_usb_Write.Interval = 5;
                 tmr_usb_Write.Start();
@@ -255,7 +186,6 @@ namespace WindowsFormsApplication_AirSet
             }
             else if (bStatus_USB_Write_In_Process == 7)
             {
-                usb_set_res = 0;
                 //读取电流供电上限
                 byte[] sendbuf = new byte[] { 0x55, 0x06, 0x05, 0xFF, 0xFF, 0xFF, 0xEC, 0xFF };
                 sendbuf[7] = CrcCheck.GetChecksum(sendbuf, 1, 7);    //Check sum

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
-using OBIDisc4NetWrapper;
 using System.Media;
 using System.Drawing;
 
@@ -11,29 +10,6 @@ namespace WindowsFormsApplication_AirSet
 {
     public partial class FrmMain : Form
     {
-        private FormHome frmHome;
-        private FormTmrDim frmTmr;
-        private FormOTP frmOTP;
-        private FormCLO frmCLO;
-        private D4i frmD4i;
-        private DAL frmDAL;
-        private byte bStatus_NFC_Read_In_Process;
-        private Boolean bInform_NFC_Read_Stop;
-        private Boolean nfc_v2_found;
-        private Boolean nfc_v2_read_fail;
-        private byte HW_Rev_Read;
-        private byte mult_drv_type;
-        private System.Windows.Forms.Timer tmr_Connect;
-        private System.Windows.Forms.ToolStripButton tBtn_OTP;
-        private System.Windows.Forms.ToolStripButton tBtn_D4i;
-        private System.Windows.Forms.Timer tmr_nfc_v2_read;
-        private System.Windows.Forms.ToolStripButton tBtn_DAL;
-        private CheckSum.CRC CrcCheck;
-        private NFC_V2 NFC_V2;
-        private String str_Search, str_Err3, str_Hours, str_Reading, str_Read_End_OK;
-        private decimal[] CLO_DimLev;
-        private UInt16[] CLO_DimTim;
-
         private void tmr_nfc_v2_read_Tick(object sender, EventArgs e)
         {
             tmr_Connect.Stop();

@@ -17,7 +17,6 @@ using FEIG;
 using NFC_FUNC;
 using CheckSum;
 
-using DataVisual;
 
 namespace WindowsFormsApplication_AirSet
 {
@@ -101,7 +100,7 @@ namespace WindowsFormsApplication_AirSet
 
         //Timmer Switch Exit Level
         ushort[] TsDimLev = new ushort[6];
-        double[] TsDimTim = new double[6];
+        ushort[] TsDimTim = new ushort[6];
 
         //CLO Output Dimming Level
         decimal[] CLO_DimLev = new decimal[14];

@@ -1,0 +1,19 @@
+/*
+ * Driver type and channel index codes that the CPR30 write sequence passes to FormHome.
+ * mult_drv_type is 2 for the TYK multi-channel drivers, and the channels are numbered 1 to 4.
+ */
+namespace lormeZa_Driver.Uti.CmdLib
+{
+    public enum driver_type : byte
+    {
+        driver_type_uC_brightness = 2
+    }
+
+    public enum drv_func_index : byte
+    {
+        drv_func_index_driver1 = 1,
+        drv_func_index_driver2,
+        drv_func_index_driver3,
+        drv_func_index_driver4
+    }
+}
