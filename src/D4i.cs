@@ -66,16 +66,6 @@ namespace WindowsFormsApplication_AirSet
         }
 
         /// <summary>
-        /// Puts a number into a box, clamped to the box's Minimum..Maximum.
-        /// </summary>
-        private static void ShowNum(NumericUpDown box, decimal val)
-        {
-            if (val > box.Maximum) { val = box.Maximum; }
-            if (val < box.Minimum) { val = box.Minimum; }
-            box.Value = val;
-        }
-
-        /// <summary>
         /// Puts a text into a box, cut at the first NUL and to the box's MaxLength. Null gives an
         /// empty box. Example: "Warm\0\0\0" shows "Warm".
         /// </summary>
@@ -88,10 +78,10 @@ namespace WindowsFormsApplication_AirSet
             box.Text = val;
         }
 
-        public void Show_GTIN(UInt64 val) { ShowNum(d4i_GTIN, val); }
+        public void Show_GTIN(UInt64 val) { NumericInput.SetClamped(d4i_GTIN, val); }
         public UInt64 Get_GTIN() { return Convert.ToUInt64(d4i_GTIN.Value); }
 
-        public void Show_ID_Number(UInt64 val) { ShowNum(d4i_ID_Number, val); }
+        public void Show_ID_Number(UInt64 val) { NumericInput.SetClamped(d4i_ID_Number, val); }
         public UInt64 Get_ID_Number() { return Convert.ToUInt64(d4i_ID_Number.Value); }
 
         public void Show_Color(string val) { ShowText(d4i_Color, val); }
@@ -100,49 +90,49 @@ namespace WindowsFormsApplication_AirSet
         public void Show_ID_String(string val) { ShowText(d4i_ID_String, val); }
         public string Get_ID_String() { return d4i_ID_String.Text; }
 
-        public void Show_BPS_Sta(byte val) { ShowNum(d4i_BPS_Sta, val); }
+        public void Show_BPS_Sta(byte val) { NumericInput.SetClamped(d4i_BPS_Sta, val); }
         public byte Get_BPS_Sta() { return Convert.ToByte(d4i_BPS_Sta.Value); }
 
-        public void Show_Man_YY(byte val) { ShowNum(d4i_Man_YY, val); }
+        public void Show_Man_YY(byte val) { NumericInput.SetClamped(d4i_Man_YY, val); }
         public byte Get_Man_YY() { return Convert.ToByte(d4i_Man_YY.Value); }
 
-        public void Show_Man_WW(byte val) { ShowNum(d4i_Man_WW, val); }
+        public void Show_Man_WW(byte val) { NumericInput.SetClamped(d4i_Man_WW, val); }
         public byte Get_Man_WW() { return Convert.ToByte(d4i_Man_WW.Value); }
 
-        public void Show_InputPwr(UInt16 val) { ShowNum(d4i_InputPwr, val); }
+        public void Show_InputPwr(UInt16 val) { NumericInput.SetClamped(d4i_InputPwr, val); }
         public UInt16 Get_InputPwr() { return Convert.ToUInt16(d4i_InputPwr.Value); }
 
-        public void Show_InputPwrMin(UInt16 val) { ShowNum(d4i_InputPwrMin, val); }
+        public void Show_InputPwrMin(UInt16 val) { NumericInput.SetClamped(d4i_InputPwrMin, val); }
         public UInt16 Get_InputPwrMin() { return Convert.ToUInt16(d4i_InputPwrMin.Value); }
 
-        public void Show_AcVoltMin(UInt16 val) { ShowNum(d4i_AcVoltMin, val); }
+        public void Show_AcVoltMin(UInt16 val) { NumericInput.SetClamped(d4i_AcVoltMin, val); }
         public UInt16 Get_AcVoltMin() { return Convert.ToUInt16(d4i_AcVoltMin.Value); }
 
-        public void Show_AcVoltMax(UInt16 val) { ShowNum(d4i_AcVoltMax, val); }
+        public void Show_AcVoltMax(UInt16 val) { NumericInput.SetClamped(d4i_AcVoltMax, val); }
         public UInt16 Get_AcVoltMax() { return Convert.ToUInt16(d4i_AcVoltMax.Value); }
 
         /// <summary>
         /// The box stops at 16777215, the largest value the tag's 3 bytes hold.
         /// </summary>
-        public void Show_LightOutput(UInt32 val) { ShowNum(d4i_LightOutput, val); }
+        public void Show_LightOutput(UInt32 val) { NumericInput.SetClamped(d4i_LightOutput, val); }
         public UInt32 Get_LightOutput() { return Convert.ToUInt32(d4i_LightOutput.Value); }
 
-        public void Show_CRI(byte val) { ShowNum(d4i_CRI, val); }
+        public void Show_CRI(byte val) { NumericInput.SetClamped(d4i_CRI, val); }
         public byte Get_CRI() { return Convert.ToByte(d4i_CRI.Value); }
 
-        public void Show_CCT(UInt16 val) { ShowNum(d4i_CCT, val); }
+        public void Show_CCT(UInt16 val) { NumericInput.SetClamped(d4i_CCT, val); }
         public UInt16 Get_CCT() { return Convert.ToUInt16(d4i_CCT.Value); }
 
-        public void Show_DisTyp(byte val) { ShowNum(d4i_DisTyp, val); }
+        public void Show_DisTyp(byte val) { NumericInput.SetClamped(d4i_DisTyp, val); }
         public byte Get_DisTyp() { return Convert.ToByte(d4i_DisTyp.Value); }
 
-        public void Show_Rated_Life(byte val) { ShowNum(d4i_Rated_Life, val); }
+        public void Show_Rated_Life(byte val) { NumericInput.SetClamped(d4i_Rated_Life, val); }
         public byte Get_Rated_Life() { return Convert.ToByte(d4i_Rated_Life.Value); }
 
-        public void Show_Rated_Temp(byte val) { ShowNum(d4i_Rated_Temp, val); }
+        public void Show_Rated_Temp(byte val) { NumericInput.SetClamped(d4i_Rated_Temp, val); }
         public byte Get_Rated_Temp() { return Convert.ToByte(d4i_Rated_Temp.Value); }
 
-        public void Show_Rated_Starts(UInt16 val) { ShowNum(d4i_Rated_Starts, val); }
+        public void Show_Rated_Starts(UInt16 val) { NumericInput.SetClamped(d4i_Rated_Starts, val); }
         public UInt16 Get_Rated_Starts() { return Convert.ToUInt16(d4i_Rated_Starts.Value); }
     }
 }

@@ -100,16 +100,9 @@ namespace WindowsFormsApplication_AirSet
         {
             for (int i = 0; i < 14; i++)
             {
-                SetClamped(nud_Lev[i], lev[i]);
-                SetClamped(nud_Tim[i], tim[i]);
+                NumericInput.SetClamped(nud_Lev[i], lev[i]);
+                NumericInput.SetClamped(nud_Tim[i], tim[i]);
             }
-        }
-
-        private static void SetClamped(NumericUpDown nud, decimal v)
-        {
-            if (v > nud.Maximum) { v = nud.Maximum; }
-            if (v < nud.Minimum) { v = nud.Minimum; }
-            nud.Value = v;
         }
 
         /// <summary>

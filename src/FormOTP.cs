@@ -71,16 +71,9 @@ namespace WindowsFormsApplication_AirSet
 
         public void Reset_Config(ushort end, ushort start, byte level)
         {
-            SetClamped(nud_OTP_End, end);
-            SetClamped(nud_OTP_Start, start);
-            SetClamped(nud_OTP_Level, level);
-        }
-
-        private static void SetClamped(NumericUpDown nud, decimal v)
-        {
-            if (v > nud.Maximum) { v = nud.Maximum; }
-            if (v < nud.Minimum) { v = nud.Minimum; }
-            nud.Value = v;
+            NumericInput.SetClamped(nud_OTP_End, end);
+            NumericInput.SetClamped(nud_OTP_Start, start);
+            NumericInput.SetClamped(nud_OTP_Level, level);
         }
 
         /// <summary>

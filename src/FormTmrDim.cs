@@ -120,9 +120,7 @@ namespace WindowsFormsApplication_AirSet
                 rTS_Tmr_PwrOn.Value = false;
                 return;
             }
-            if (v > nud_Tmr_PwrOn.Maximum) { v = nud_Tmr_PwrOn.Maximum; }
-            if (v < nud_Tmr_PwrOn.Minimum) { v = nud_Tmr_PwrOn.Minimum; }
-            nud_Tmr_PwrOn.Value = v;
+            NumericInput.SetClamped(nud_Tmr_PwrOn, v);
             rTS_Tmr_PwrOn.Value = true;
         }
 

@@ -7,8 +7,9 @@
  * little-endian. The programmer itself answers register 03 (its version). The driver's factory
  * data comes from driver.xml through DriverSettings; while that cannot be read no driver answers.
  * Registers EC and ED act on the bank last written to F7 (00-04 channels, AC type word, AD DMX
- * address). The currents, minimum voltages and DMX address written to ED are kept in cable.bin
- * when the driver is told to save its changes (E1), and read back from it in later runs.
+ * address); a current written to ED outside the bank's range from EC is refused. The currents,
+ * minimum voltages and DMX address written to ED are kept in cable.bin when the driver is told to
+ * save its changes (E1), and read back from it in later runs.
  */
 using System;
 using System.IO;
@@ -190,6 +191,9 @@ namespace WindowsFormsApplication_AirSet
                 ushort w1 = (ushort)(buf[7] + (buf[8] << 8));
                 if (bank <= 4 && (n == 2 || n == 4))
                 {
+                    // A current outside the bank's own range (as EC reports it) is refused.
+                    int r = bank == 0 ? 0 : bank - 1;
+                    if (w1 < drv.IoutMin[r] || w1 > drv.IoutMax[r]) return false;
                     iset[bank] = w1;
                     if (n == 4)
                     {

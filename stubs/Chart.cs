@@ -4,7 +4,9 @@
  * the points of each series. Painting draws the area's major grid at each Interval and every series
  * as a plain polyline, scaled to the Minimum..Maximum of the axes of the area it names; an axis
  * whose Maximum is not above its Minimum (as before they are set) draws nothing. The chart fills
- * its whole client area; legends, fonts, palettes and chart types are only stored.
+ * its whole client area; legends, fonts, palettes and chart types are only stored. Adding or
+ * clearing the points of a series that sits in a chart repaints that chart, so the chart follows
+ * Main_Chart_Update also after it is shown.
  */
 using System;
 using System.Collections.Generic;
@@ -23,6 +25,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public abstract class ChartNamedElement
     {
         public string Name { get; set; }
+        /// <summary>The chart whose collection holds the element; null until it is added.</summary>
+        internal Chart Chart;
     }
 
     /// <summary>
@@ -31,6 +35,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// </summary>
     public class ChartNamedElementCollection<T> : Collection<T> where T : ChartNamedElement
     {
+        internal Chart Owner;
+
+        protected override void InsertItem(int index, T item)
+        {
+            base.InsertItem(index, item);
+            item.Chart = Owner;
+        }
+
         public T this[string name]
         {
             get
@@ -100,9 +112,36 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPointCollection : Collection<DataPoint>
     {
+        private readonly Series series;
+
+        internal DataPointCollection(Series series)
+        {
+            this.series = series;
+        }
+
         public void AddXY(double xValue, double yValue)
         {
             Add(new DataPoint(xValue, yValue));
+        }
+
+        protected override void InsertItem(int index, DataPoint item)
+        {
+            base.InsertItem(index, item);
+            Repaint();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            Repaint();
+        }
+
+        private void Repaint()
+        {
+            if (series.Chart != null)
+            {
+                series.Chart.Invalidate();
+            }
         }
     }
 
@@ -120,7 +159,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
         /// <summary>Line width in pixels.</summary>
         public int BorderWidth { get; set; } = 1;
         public SeriesChartType ChartType { get; set; } = SeriesChartType.Line;
-        public DataPointCollection Points { get; } = new DataPointCollection();
+        public DataPointCollection Points { get; }
+
+        public Series()
+        {
+            Points = new DataPointCollection(this);
+        }
     }
 
     public class Chart : Control, ISupportInitialize
@@ -130,6 +174,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             BackColor = Color.White;
             SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint
                 | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            Series.Owner = this;
         }
 
         public ChartNamedElementCollection<ChartArea> ChartAreas { get; } = new ChartNamedElementCollection<ChartArea>();

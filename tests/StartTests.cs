@@ -39,5 +39,48 @@ namespace WindowsFormsApplication_AirSet.Tests
                 Assert.Contains("<mode>cable</mode>", text);
             });
         }
+    
+        [Theory]
+        [InlineData("bt_Gen1", "NFC Gen1", "NFC programmer is ready for operation now")]
+        [InlineData("bt_Gen2", "NFC Gen2", "NFC Programmer Gen21.0")]
+        [InlineData("bt_CPR30", "NFC CPR30", "NFC programmer is ready for operation now")]
+        [InlineData("bt_Cable", "Cable", "Cable programmer version 1.0.3")]
+        public void Mode_choice_selects_the_programmer_and_the_NFC_button_asks_again(string button, string mode, string status)
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App(button))
+                {
+                    Assert.Equal(mode, Ui.Get<ToolStripButton>(app.Main, "tBtn_nfc").Text);
+                    app.WaitStatus(status);
+                    Assert.Equal(button == "bt_Gen2", Ui.Get<NFC_FUNC.NFC_V2>(app.Main, "NFC_V2").IsOpen());
+
+                    App.AnswerMode("bt_Cable");
+                    app.Click("tBtn_nfc");
+                    Assert.Equal("Cable", Ui.Get<ToolStripButton>(app.Main, "tBtn_nfc").Text);
+                }
+            });
+        }
+
+        /// <summary>
+        /// The logo's click hands the vendor's address to the shell. Mono 6.8 cannot open a web
+        /// address (Process.Start throws even with xdg-open installed), so the test checks that
+        /// the throw comes from the shell start in the logo's handler.
+        /// </summary>
+        [Fact]
+        public void Logo_click_opens_the_vendor_page_through_the_shell()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = new App())
+                {
+                    PictureBox logo = Ui.Get<PictureBox>(app.Main, "pBox_Logo");
+                    Exception e = Record.Exception(() => Ui.Call(logo, "OnClick", EventArgs.Empty));
+                    Assert.IsType<System.ComponentModel.Win32Exception>(e);
+                    Assert.Contains("Process.Start", e.StackTrace);
+                    Assert.Contains("pBox_Logo_Click", e.StackTrace);
+                }
+            });
+        }
     }
 }
