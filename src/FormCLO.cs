@@ -6,7 +6,7 @@
  * NumericUpDowns directly inside it with that switch, and switches off and enables or disables
  * every RadToggleSwitch directly on this form, which is why rTS_CLO_Reset sits on the form.
  * Times 1 to 12 are in thousands (the writes cap them at 50 and multiply by 1000); times 0 and 13
- * are kept as 16-bit words. Values outside a control's range are clamped to it, never thrown.
+ * are kept as 16-bit words.
  */
 using System;
 using System.Windows.Forms;
@@ -93,15 +93,14 @@ namespace WindowsFormsApplication_AirSet
         }
 
         /// <summary>
-        /// Takes the 14 levels and times the reads decode and copies each into its control,
-        /// clamped to the control's range.
+        /// Takes the 14 levels and times the reads decode and copies each into its control.
         /// </summary>
         public void SetConfig(decimal[] lev, ushort[] tim)
         {
             for (int i = 0; i < 14; i++)
             {
-                NumericInput.SetClamped(nud_Lev[i], lev[i]);
-                NumericInput.SetClamped(nud_Tim[i], tim[i]);
+                nud_Lev[i].Value = lev[i];
+                nud_Tim[i].Value = tim[i];
             }
         }
 

@@ -5,8 +5,7 @@
  * Reset_Config; the writes call GetNTCena and, for codes below 0xFF, GetConfig. The XML import and
  * export use the same members. The NTC code is 0xFF (off), 0xE0 (type 1) or 0xE1 (type 2); a read
  * code other than these three but below 0xFF shows as type 1, which the writes treat the same way.
- * The limits keep the order of every caller: (end, start, level). Values outside a control's range
- * are clamped to it, never thrown.
+ * The limits keep the order of every caller: (end, start, level).
  */
 using System;
 using System.Windows.Forms;
@@ -71,9 +70,9 @@ namespace WindowsFormsApplication_AirSet
 
         public void Reset_Config(ushort end, ushort start, byte level)
         {
-            NumericInput.SetClamped(nud_OTP_End, end);
-            NumericInput.SetClamped(nud_OTP_Start, start);
-            NumericInput.SetClamped(nud_OTP_Level, level);
+            nud_OTP_End.Value = end;
+            nud_OTP_Start.Value = start;
+            nud_OTP_Level.Value = level;
         }
 
         /// <summary>

@@ -111,7 +111,7 @@ namespace WindowsFormsApplication_AirSet
         /// <summary>
         /// Takes the time in hours the reads decode (the tag count divided by 2). 0 and 127.5 (an
         /// erased 0xFF count) and anything outside them turn the switch off, so a write then leaves
-        /// the time unset; any other value turns it on and is clamped to the control's range.
+        /// the time unset; any other value turns it on.
         /// </summary>
         public void SetPwrOnTime(decimal v)
         {
@@ -120,7 +120,7 @@ namespace WindowsFormsApplication_AirSet
                 rTS_Tmr_PwrOn.Value = false;
                 return;
             }
-            NumericInput.SetClamped(nud_Tmr_PwrOn, v);
+            nud_Tmr_PwrOn.Value = v;
             rTS_Tmr_PwrOn.Value = true;
         }
 

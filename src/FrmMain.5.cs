@@ -81,14 +81,14 @@ namespace WindowsFormsApplication_AirSet
                     {
                         if (readbuf[2] == 0x15)
                         {
-                            usb_set_res = 3;
+                            usb_read_res = 3;
                         }
                     }
                     else
-                        usb_set_res = 3;
+                        usb_read_res = 3;
                 }
                 else
-                    usb_set_res = 3;
+                    usb_read_res = 3;
                 bStatus_USB_Write_In_Process++;
                 // A read step waits only 5 ms before the next send, since the reply has already
                 // been taken.
@@ -117,7 +117,7 @@ namespace WindowsFormsApplication_AirSet
                     if (CrcCheck.GetChecksum(readbuf, 1, readed) == 0)
                     {
                         // Type detection and hiding the buttons happen only for a valid reply
-                        // without 0x15; any failure sets usb_set_res and skips both.
+                        // without 0x15; any failure sets usb_read_res and skips both.
                         if (readbuf[2] != 0x15)
                         {
                             // The word is little-endian. readbuf[7] = 0xFF and readbuf[8] = 0xFF
@@ -137,13 +137,13 @@ namespace WindowsFormsApplication_AirSet
                             tBtn_D4i.Visible = false;
                         }
                         else
-                            usb_set_res = 3;
+                            usb_read_res = 3;
                     }
                     else
-                        usb_set_res = 3;
+                        usb_read_res = 3;
                 }
                 else
-                    usb_set_res = 3;
+                    usb_read_res = 3;
                 bStatus_USB_Write_In_Process++;
                 tmr_usb_Write.Interval = 5;
                 tmr_usb_Write.Start();
@@ -186,6 +186,7 @@ namespace WindowsFormsApplication_AirSet
             }
             else if (bStatus_USB_Write_In_Process == 7)
             {
+                usb_set_res = 0;
                 //读取电流供电上限
                 byte[] sendbuf = new byte[] { 0x55, 0x06, 0x05, 0xFF, 0xFF, 0xFF, 0xEC, 0xFF };
                 sendbuf[7] = CrcCheck.GetChecksum(sendbuf, 1, 7);    //Check sum

@@ -23,6 +23,11 @@ namespace WindowsFormsApplication_AirSet
     public partial class FrmMain : Form
     {
         //----------------------------------------------------------------
+        /// <summary>
+        /// Source of every value written (channel currents, minimum voltages, DMX address) and
+        /// receiver of what is read (driver type, current range, notes). It is called from the tick
+        /// handler, which a Windows Forms timer runs on the UI thread.
+        /// </summary>
         FormHome frmHome;
         /// <summary>
         /// The pages are created in FrmMain_Load and hosted in panel_home. They stay null until
@@ -36,6 +41,11 @@ namespace WindowsFormsApplication_AirSet
         DMX frmDMX;
 
         //----------------------------------------------------------------
+        /// <summary>
+        /// Used both ways: it writes the checksum into the last byte of each outgoing frame, and a
+        /// received frame counts as intact only when its checksum over the received bytes returns
+        /// zero.
+        /// </summary>
         CRC CrcCheck = new CRC();
         /// <summary>
         /// Of the three reader drivers, only NFC_V1 is initialised in FrmMain_Load and shut down in
@@ -47,6 +57,10 @@ namespace WindowsFormsApplication_AirSet
         FEIG_CPR30 NFC_CPR30 = new FEIG_CPR30();
 
         //----------------------------------------------------------------
+        /// <summary>
+        /// SendMessage reports whether a frame went out, but only step 1 acts on that result; later
+        /// sends proceed regardless, and their failure shows up only as a missing reply.
+        /// </summary>
         CBL CBL_PRG = new CBL();
         byte[] tbuf = new byte[32];
         byte read_retry_times = 3;
@@ -87,7 +101,16 @@ namespace WindowsFormsApplication_AirSet
         bool read_by_btn = false;
         bool verify_fail = false;
         //------------------------------
+        /// <summary>
+        /// Set to 3 when a reply at steps 2 or 4 is missing, fails its checksum or carries 0x15 in
+        /// byte 2.
+        /// </summary>
         byte usb_read_res = 0;
+        /// <summary>
+        /// Outcome code read at step 35: 0 means success, 2 means the current-limit read at step 8
+        /// failed, and 3 means a later reply was missing, corrupt or refused. The value 1 selects
+        /// str_Err6 there.
+        /// </summary>
         byte usb_set_res = 0;
 
         string str_cfg_mode;        //record mode in cfg file
@@ -96,6 +119,11 @@ namespace WindowsFormsApplication_AirSet
 
         //----------------------------------------------
         //read or set multi-channel driver
+        /// <summary>
+        /// 1 when the word in reply bytes 7 and 8 at step 4 equals 0xFFFF, otherwise 0. It is
+        /// passed to frmHome.GetSubIoutSet for channels B to E, so their setpoints follow the
+        /// detected driver type.
+        /// </summary>
         byte mult_drv_type = 0;
 
         //Timmer Switch Exit Level
@@ -108,6 +136,10 @@ namespace WindowsFormsApplication_AirSet
         //CLO Output Dimming Time
         ushort[] CLO_DimTim = new ushort[14];
 
+        /// <summary>
+        /// Holds the word from bytes 11 and 12 of the step 8 reply, or 0x3E7 when that reply is too
+        /// short to carry it; it is passed on to frmHome.SetNotes.
+        /// </summary>
         /// <summary>
         /// This is the power limit used by both power checks in bt_Write_Click. It is also written
         /// into their warning text, which gives it in watts.
@@ -126,6 +158,10 @@ namespace WindowsFormsApplication_AirSet
         string str_Err1 = "Error, software is closing ...";
         string str_Err2 = "Error, driver data file is lost";
         string str_Err3 = "Error, No programmer detected";
+        /// <summary>
+        /// Status texts for update_status_lab: str_Err6 for a failed first send or usb_set_res 1,
+        /// str_Err4 for code 2, and str_Err5 for code 3.
+        /// </summary>
         string str_Err4 = "Error, No LED driver detected";
         string str_Err5 = "Error, communcation fails, please try to read/set LED driver again";
         string str_Err6 = "Error, no CBL programmer detected";
@@ -141,6 +177,10 @@ namespace WindowsFormsApplication_AirSet
         string str_Sync = "Sync profile data to LED driver ...";
         string str_Sync_End = "Sync profile OK";
         string str_Read_End_OK = "Read LED driver parameters OK";
+        /// <summary>
+        /// str_Writing is shown once the first frame is sent; str_Wait_Reset is shown during the
+        /// 500 ms wait before the read-back.
+        /// </summary>
         string str_Writing = "Seting LED driver parameters ...";
         string str_Write_End_OK = "Parameters set up and verify OK";
         string str_Write_Fail = "Parameters set up FAIL";

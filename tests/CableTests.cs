@@ -40,16 +40,6 @@ namespace WindowsFormsApplication_AirSet.Tests
         static string Text(App app, string name) { return Ui.Get<Control>(app.Home, name).Text; }
 
         [Fact]
-        public void Cable_mode_shows_the_programmer_version()
-        {
-            Ui.Run(() =>
-            {
-                using (App app = Start())
-                    Assert.Equal("Cable", Ui.Get<ToolStripButton>(app.Main, "tBtn_nfc").Text);
-            });
-        }
-
-        [Fact]
         public void Read_fills_the_home_page_from_the_driver()
         {
             Ui.Run(() =>

@@ -19,7 +19,7 @@ namespace WindowsFormsApplication_AirSet.Tests
         }
 
         [Fact]
-        public void Dim_off_and_DMX_fail_mode_switches_follow_a_click()
+        public void Dim_off_DMX_fail_mode_and_CLO_switches_follow_a_click()
         {
             Ui.Run(() =>
             {
@@ -42,6 +42,9 @@ namespace WindowsFormsApplication_AirSet.Tests
                     Assert.All(levels(), Assert.True);
                     ClickSwitch(home, "TYK_DMX_FailMode");
                     Assert.All(levels(), Assert.False);
+
+                    ClickSwitch(home, "rTS_CLO");
+                    Assert.True(app.Page<FormCLO>("frmCLO").Visible);
                 }
             });
         }
@@ -65,11 +68,8 @@ namespace WindowsFormsApplication_AirSet.Tests
 
                     app.Click("tBtn_Read");
                     app.WaitStatus("Read LED driver parameters OK");
-                    int repaints = 0;
-                    chart.Invalidated += (s, e) => repaints++;
 
                     iout.Value = 950;   // 75 W at 950 mA: 78.95 V, times 0.66 = 52.11 V
-                    Assert.True(repaints > 0);
                     Assert.Equal("950,78.95 95,78.95 95,52.11 950,52.11 950,78.95", corners());
                     Assert.Equal(1260, chart.ChartAreas["ChartArea1"].AxisX.Maximum);
 

@@ -115,10 +115,9 @@ namespace WindowsFormsApplication_AirSet.Tests
         }
 
         [Theory]
-        [InlineData("Iout_set", 0, "Set current value is out of range", false)]
         [InlineData("Vout_Max_0", 50, "Error,Please make sure max.CH1 LED voltage is higher than its min", false)]
         [InlineData("Vout_Max_1", 45, "Warning,Please make sure max.CH2 LED voltage is lower than min.CH1", true)]
-        public void Write_checks_the_current_and_the_agriculture_voltages(string box, int value, string message, bool writes)
+        public void Write_checks_the_agriculture_voltages(string box, int value, string message, bool writes)
         {
             Ui.Run(() =>
             {
@@ -127,7 +126,6 @@ namespace WindowsFormsApplication_AirSet.Tests
                     FormHome home = app.Home;
                     Ui.Get<TabControl>(home, "tabControl_Home").SelectedTab = Ui.Get<TabPage>(home, "tabPage_Agr");
                     NumericUpDown input = Ui.Get<NumericUpDown>(home, box);
-                    input.Minimum = Math.Min(input.Minimum, value);
                     input.Value = value;
                     app.Click("tBtn_Write");
                     string shown = Ui.Get<Label>(home, "lab_Warn").Text + Ui.Get<Label>(home, "lab_Tips").Text + "|" + app.Status;

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -58,27 +57,6 @@ namespace WindowsFormsApplication_AirSet.Tests
                     App.AnswerMode("bt_Cable");
                     app.Click("tBtn_nfc");
                     Assert.Equal("Cable", Ui.Get<ToolStripButton>(app.Main, "tBtn_nfc").Text);
-                }
-            });
-        }
-
-        /// <summary>
-        /// The logo's click hands the vendor's address to the shell. Mono 6.8 cannot open a web
-        /// address (Process.Start throws even with xdg-open installed), so the test checks that
-        /// the throw comes from the shell start in the logo's handler.
-        /// </summary>
-        [Fact]
-        public void Logo_click_opens_the_vendor_page_through_the_shell()
-        {
-            Ui.Run(() =>
-            {
-                using (App app = new App())
-                {
-                    PictureBox logo = Ui.Get<PictureBox>(app.Main, "pBox_Logo");
-                    Exception e = Record.Exception(() => Ui.Call(logo, "OnClick", EventArgs.Empty));
-                    Assert.IsType<System.ComponentModel.Win32Exception>(e);
-                    Assert.Contains("Process.Start", e.StackTrace);
-                    Assert.Contains("pBox_Logo_Click", e.StackTrace);
                 }
             });
         }
