@@ -139,8 +139,6 @@ namespace WindowsFormsApplication_AirSet
         /// <summary>
         /// Holds the word from bytes 11 and 12 of the step 8 reply, or 0x3E7 when that reply is too
         /// short to carry it; it is passed on to frmHome.SetNotes.
-        /// </summary>
-        /// <summary>
         /// This is the power limit used by both power checks in bt_Write_Click. It is also written
         /// into their warning text, which gives it in watts.
         /// </summary>
