@@ -42,11 +42,10 @@ namespace WindowsFormsApplication_AirSet
             }
             // The stop path zeroes the counter and re-enables the start button, and it does not
             // restart the timer, which ends the sequence; the finish step also sends every
-            // successful run here.
+            // successful run here, so the ok flag keeps what step 1 or step 26 set.
             if (bInform_NFC_Write_Stop)
             {
                 bStatus_NFC_Write_In_Process = 0;
-                set_ok_flag(false);
                 change_EnableSTA_Button(true);
             }
             else if (1 == bStatus_NFC_Write_In_Process)

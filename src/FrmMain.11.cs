@@ -155,12 +155,17 @@ namespace WindowsFormsApplication_AirSet
                             tBtn_OTP.Visible = true;
 
                             // GRC also shows the DAL and D4i buttons, whose Visible state gates
-                            // the block 72 and D4i reads later in this same step; nothing in this
-                            // handler hides them again for a later tag.
+                            // the block 72 and D4i reads later in this same step; a TYK model
+                            // without GRC hides them again.
                             if (true == ID_String.Contains("GRC"))
                             {
                                 tBtn_DAL.Visible = true;
                                 tBtn_D4i.Visible = true;
+                            }
+                            else
+                            {
+                                tBtn_DAL.Visible = false;
+                                tBtn_D4i.Visible = false;
                             }
                             if (true == ID_String.Contains("TYKT"))
                             {
@@ -351,6 +356,10 @@ namespace WindowsFormsApplication_AirSet
                                               , tmp_Current_Forced
                                               );
                         }
+                    }
+                    else
+                    {
+                        ReadBlockFail = true;
                     }
                 }
                 else
@@ -552,7 +561,7 @@ namespace WindowsFormsApplication_AirSet
                     ReadBlockFail = true;
                 }
                 // Block 72 is read only while the DAL button is visible, which the GRC test above
-                // can switch on; bytes 0 to 9 and byte 28 are passed to frmDAL, one byte per
+                // switches on or off; bytes 0 to 9 and byte 28 are passed to frmDAL, one byte per
                 // setter.
                 if (true == tBtn_DAL.Visible)
                 {

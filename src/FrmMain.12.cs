@@ -165,9 +165,9 @@ namespace WindowsFormsApplication_AirSet
                         frmHome.SetDrvModel(Model);
 
                         // Only models containing "TYK" switch the GUI to the multi-channel layout
-                        // and show the OTP page. The DAL and D4i buttons are only ever made
-                        // visible here, never hidden, and their visibility later decides whether
-                        // steps 13 to 17 run.
+                        // and show the OTP page. The DAL and D4i buttons are shown here for a GRC
+                        // model and hidden for any other, and their visibility later decides
+                        // whether steps 13 to 17 run.
                         if (Model.Contains("TYK"))
                         {
                             mult_drv_type = (byte)driver_type.driver_type_uC_brightness;
@@ -179,6 +179,11 @@ namespace WindowsFormsApplication_AirSet
                             {
                                 tBtn_DAL.Visible = true;
                                 tBtn_D4i.Visible = true;
+                            }
+                            else
+                            {
+                                tBtn_DAL.Visible = false;
+                                tBtn_D4i.Visible = false;
                             }
 
                             // "TYKT" and "TYKQ" set the number of sub-channels enabled on the home

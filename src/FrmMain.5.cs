@@ -186,7 +186,6 @@ namespace WindowsFormsApplication_AirSet
             }
             else if (bStatus_USB_Write_In_Process == 7)
             {
-                usb_set_res = 0;
                 //读取电流供电上限
                 byte[] sendbuf = new byte[] { 0x55, 0x06, 0x05, 0xFF, 0xFF, 0xFF, 0xEC, 0xFF };
                 sendbuf[7] = CrcCheck.GetChecksum(sendbuf, 1, 7);    //Check sum

@@ -129,11 +129,16 @@ namespace WindowsFormsApplication_AirSet
                             tBtn_OTP.Visible = true;
                             if (drv_mode.Contains("GRC"))
                             {
-                                // These buttons are made visible but never hidden here, and their
-                                // visibility gates the DALI and D4i block reads later in this same
-                                // tick.
+                                // These buttons are shown for a GRC model and hidden for any other
+                                // TYK model, and their visibility gates the DALI and D4i block
+                                // reads later in this same tick.
                                 tBtn_DAL.Visible = true;
                                 tBtn_D4i.Visible = true;
+                            }
+                            else
+                            {
+                                tBtn_DAL.Visible = false;
+                                tBtn_D4i.Visible = false;
                             }
 
                             // If both substrings are present, SetSubEnaSta(3) runs last and wins.
@@ -312,6 +317,7 @@ namespace WindowsFormsApplication_AirSet
                             frmOTP.Reset_Config(temp_sdown, temp_start, temp_cur_per);
                         }
                     }
+                    else { NFC_V1_Read_Error = true; }
                 }
                 else { NFC_V1_Read_Error = true; }
                 /* CLO */
@@ -463,8 +469,8 @@ namespace WindowsFormsApplication_AirSet
                     frmTmr.SetPwrOnTime(tmp_pw_tim);
                 }
                 else { NFC_V1_Read_Error = true; }
-                // This block is read whenever the button is visible, which holds if any pass so
-                // far saw "GRC" in a TYK model string.
+                // This block is read whenever the button is visible, which holds when the last TYK
+                // model string read held "GRC".
                 if (tBtn_DAL.Visible == true)
                 {
                     if (true == NFC_V1.ReadBlock(72))  //48h

@@ -146,10 +146,11 @@ namespace WindowsFormsApplication_AirSet
                         }
                         frmHome.SetDrvModel(drvModel);
                         // Model fragments pick the GUI. TYK selects driver type 2 and shows the
-                        // OTP button. GRC additionally shows the DALI and D4i buttons, and their
-                        // visibility is what later lets steps 13 to 17 run. TYKT and TYKQ set sub
-                        // state 2 or 3, with the TYKQ test winning if both are present. A model
-                        // without TYK leaves mult_drv_type and the buttons as they were.
+                        // OTP button. GRC additionally shows the DALI and D4i buttons (any other TYK
+                        // model hides them), and their visibility is what later lets steps 13 to 17
+                        // run. TYKT and TYKQ set sub state 2 or 3, with the TYKQ test winning if
+                        // both are present. A model without TYK leaves mult_drv_type and the
+                        // buttons as they were.
                         if (drvModel.Contains("TYK"))
                         {
                             this.mult_drv_type = 2;
@@ -159,6 +160,11 @@ namespace WindowsFormsApplication_AirSet
                             {
                                 this.tBtn_DAL.Visible = true;
                                 this.tBtn_D4i.Visible = true;
+                            }
+                            else
+                            {
+                                this.tBtn_DAL.Visible = false;
+                                this.tBtn_D4i.Visible = false;
                             }
                             if (drvModel.Contains("TYKT"))
                             {

@@ -93,6 +93,11 @@ namespace WindowsFormsApplication_AirSet
                                 tBtn_DAL.Visible = true;
                                 tBtn_D4i.Visible = true;
                             }
+                            else
+                            {
+                                tBtn_DAL.Visible = false;
+                                tBtn_D4i.Visible = false;
+                            }
                             if (drv_model.Contains("TYKT") == true)
                             {
 								frmHome.SetSubEnaSta(2);
@@ -275,6 +280,10 @@ namespace WindowsFormsApplication_AirSet
                             frmOTP.Reset_Config(imax, imin, tempmax);
                         }
                         update_status_lab(str_Reading + "40%");
+                    }
+                    else
+                    {
+                        nfc_v2_read_fail = true;
                     }
                 }
                 else

@@ -98,8 +98,9 @@ namespace WindowsFormsApplication_AirSet
 						frmHome.SetDrvModel(drvModel);
 						// Substring tests pick the GUI variant. Any name containing "TYK" selects
 						// type 2 and shows the OTP page, and "GRC" also shows the DAL and D4i
-						// pages, which steps 17-26 test. The TYKT and TYKQ tests are independent,
-						// so a name containing both ends with sub state 3.
+						// pages (any other TYK name hides them), which steps 17-26 test. The TYKT
+						// and TYKQ tests are independent, so a name containing both ends with sub
+						// state 3.
 						if(drvModel.Contains("TYK") == true) {	// "TYK_15V_7CH_D4i_SVPOTT2"
 							mult_drv_type = 2;
 							frmHome.SetIdxGUI(mult_drv_type);
@@ -107,6 +108,9 @@ namespace WindowsFormsApplication_AirSet
 							if(drvModel.Contains("GRC") == true) {	// "TYK_15V_7CH_GRC_D4i_SVPOTT2"
 								tBtn_DAL.Visible = true;
 								tBtn_D4i.Visible = true;
+							} else {
+								tBtn_DAL.Visible = false;
+								tBtn_D4i.Visible = false;
 							}
 							if(drvModel.Contains("TYKT") == true) {	// "TYK_15V_7CH_TC-02"
 								frmHome.SetSubEnaSta(2);
@@ -700,9 +704,9 @@ namespace WindowsFormsApplication_AirSet
 						tbuf[31] = CrcCheck.GetChecksum(tbuf, 0, 31);
 						bool bWritePass = false;
 
-						// This comparison stops at offset 30, so byte 31 alone never causes this
-						// block to be rewritten.
-						for(byte cx = 0;cx < 31;cx++) {
+						// The comparison takes in byte 31, so a wrong checksum alone also causes
+						// this block to be rewritten.
+						for(byte cx = 0;cx < tbuf.Length;cx++) {
 							if(NFC_V2.ReadBuffer[cx] != tbuf[cx]) {
 								bWritePass = true;
 								break;

@@ -108,8 +108,8 @@ namespace WindowsFormsApplication_AirSet
         byte usb_read_res = 0;
         /// <summary>
         /// Outcome code read at step 35: 0 means success, 2 means the current-limit read at step 8
-        /// failed, and 3 means a later reply was missing, corrupt or refused. The value 1 selects
-        /// str_Err6 there.
+        /// failed, and 3 means another reply from step 6 on was missing, corrupt or refused. The
+        /// value 1 selects str_Err6 there.
         /// </summary>
         byte usb_set_res = 0;
 
@@ -272,12 +272,13 @@ namespace WindowsFormsApplication_AirSet
             try
             {
                 // If the first reader driver fails to initialise, loading stops here. The status
-                // shows str_Err1, no page is created, and bt_Set_Mode_Changed is never called.
+                // shows str_Err1, no page is created, and the program closes as that text says.
                 NFC_V1.Init();
             }
             catch
             {
                 update_status_lab(str_Err1, Color.Red);
+                Close();
                 return;
             }
 

@@ -92,6 +92,28 @@ namespace WindowsFormsApplication_AirSet.Tests
         }
 
         /// <summary>
+        /// The reply to the channel-select write (step 6) is lost: the write ends in the failure
+        /// message, without a verifying read.
+        /// </summary>
+        [Fact]
+        public void A_lost_channel_select_reply_fails_the_write()
+        {
+            Ui.Run(() =>
+            {
+                using (App app = Start())
+                {
+                    Read(app);
+                    app.Click("tBtn_Write");
+                    Ui.WaitFor(() => Ui.Get<byte>(app.Main, "bStatus_USB_Write_In_Process") == 6);
+                    uint len = 0;
+                    Ui.Get<CBL>(app.Main, "CBL_PRG").ReceiveMessage(new byte[32], ref len);
+                    Ui.WaitFor(() => Ui.Get<ToolStripButton>(app.Main, "tBtn_Write").Enabled);
+                    Assert.Equal("Error, communcation fails, please try to read/set LED driver again", app.Status);
+                }
+            });
+        }
+
+        /// <summary>
         /// Before any read the form holds its own default of 2000 mA per channel, outside the
         /// driver's 700-1050 mA. The driver refuses channel B (byte 2 = 0x15): the write stops
         /// with the failure message, without a verifying read. With B and C in range, the refused

@@ -107,6 +107,8 @@ namespace WindowsFormsApplication_AirSet.Tests
                     // The designer hides tBn_OffLine_Save, so its Click runs from code.
                     Ui.Call(app.Main, "tBn_OffLine_Save_Click", null, EventArgs.Empty);
                     app.WaitStatus("Sync profile OK");
+                    Ui.WaitFor(() => Busy(app) == 0);
+                    Assert.True(Ui.Get<Control>(app.Home, "Flag_OK").Visible);
                     string[] profile = File.ReadAllLines(Path.Combine(app.DriverDir, "profile.txt"));
                     Assert.Equal("Lamp A", profile[0]);
                     Assert.Contains(profile, l => l.StartsWith("32 03E8"));
@@ -136,23 +138,59 @@ namespace WindowsFormsApplication_AirSet.Tests
         }
 
         [Theory]
-        [InlineData("bt_Gen1")]
-        [InlineData("bt_CPR30")]
-        public void Read_rejects_a_page_whose_checksum_fails(string mode)
+        [InlineData("bt_Gen1", 16)]
+        [InlineData("bt_CPR30", 16)]
+        [InlineData("bt_Gen1", 40)]
+        [InlineData("bt_Gen2", 40)]
+        [InlineData("bt_CPR30", 40)]
+        public void Read_rejects_a_page_whose_checksum_fails(string mode, int page)
         {
             Ui.Run(() =>
             {
                 using (App app = Ready(new App(mode)))
                 {
                     Read(app);
-                    // ch1's max current on the driver's tag changes without its page checksum.
+                    // The page's first byte (on page 16, ch1's max current) changes without its
+                    // checksum.
                     string tag = Path.Combine(app.DriverDir, "tag.bin");
                     byte[] mem = File.ReadAllBytes(tag);
-                    mem[16 * 4] ^= 0x01;
+                    mem[page * 4] ^= 0x01;
                     File.WriteAllBytes(tag, mem);
                     app.WaitStatus("Searching LED driver");
                     Assert.Equal("700-1050", Ui.Get<Label>(app.Home, "TYK_Iout_Range_sub_1").Text);
                     Assert.False(Ui.Get<Control>(app.Home, "Flag_OK").Visible);
+                }
+            });
+        }
+
+        /// <summary>
+        /// After a GRC driver, a driver without GRC goes on the reader: its read or write hides the
+        /// DAL and D4i pages, so their blocks are neither read from it nor written into it.
+        /// </summary>
+        [Theory]
+        [InlineData("bt_Gen1", "tBtn_Read")]
+        [InlineData("bt_Gen2", "tBtn_Read")]
+        [InlineData("bt_CPR30", "tBtn_Read")]
+        [InlineData("bt_Gen1", "tBtn_Write")]
+        [InlineData("bt_Gen2", "tBtn_Write")]
+        [InlineData("bt_CPR30", "tBtn_Write")]
+        public void A_driver_without_GRC_hides_the_DAL_and_D4i_pages(string mode, string button)
+        {
+            Ui.Run(() =>
+            {
+                using (App app = Ready(new App(mode)))
+                {
+                    Read(app);
+                    Stop(app, "tBtn_Stop");
+                    string xml = Path.Combine(app.DriverDir, "driver.xml");
+                    File.WriteAllText(xml, File.ReadAllText(xml).Replace("_GRC_D4i", ""));
+                    File.Delete(Path.Combine(app.DriverDir, "tag.bin"));
+                    Ui.Get<NumericUpDown>(app.Home, "TYK_Iout_set_sub_1").Value = 800;
+                    app.Click(button);
+                    Ui.WaitFor(() => !app.Home.GetDrvModel().Contains("GRC"));
+                    app.WaitStatus(button == "tBtn_Read" ? ReadOk : "Parameters set up and verify OK");
+                    Assert.False(Ui.Get<ToolStripButton>(app.Main, "tBtn_DAL").Visible);
+                    Assert.False(Ui.Get<ToolStripButton>(app.Main, "tBtn_D4i").Visible);
                 }
             });
         }

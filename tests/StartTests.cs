@@ -26,6 +26,22 @@ namespace WindowsFormsApplication_AirSet.Tests
         }
 
         [Fact]
+        public void A_reader_that_fails_to_start_closes_the_program()
+        {
+            Ui.Run(() =>
+            {
+                using (FrmMain main = new FrmMain())
+                {
+                    // Without the Gen1 reader's driver, its Init throws.
+                    Ui.Set(main, "NFC_V1", null);
+                    main.Show();
+                    Ui.Pump(300);
+                    Assert.True(main.IsDisposed);
+                }
+            });
+        }
+
+        [Fact]
         public void Close_writes_Config_xml()
         {
             Ui.Run(() =>
