@@ -2,7 +2,7 @@
  * Constant lumen page, hosted under the home page. It holds the 14-point profile (a level in
  * percent and a time for each point), shows the operating hours the reads decode, and holds the
  * request to reset the hour counter on the next write. The enable switch itself is on the home
- * page; FormHome.3.cs finds pl_CLO_CFG among this form's direct children and enables the
+ * page; FormHome.Handlers.cs finds pl_CLO_CFG among this form's direct children and enables the
  * NumericUpDowns directly inside it with that switch, and switches off and enables or disables
  * every RadToggleSwitch directly on this form, which is why rTS_CLO_Reset sits on the form.
  * Times 1 to 12 are in thousands (the writes cap them at 50 and multiply by 1000); times 0 and 13

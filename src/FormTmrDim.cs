@@ -1,9 +1,9 @@
 /*
  * Timer dimming page, hosted under the home page. It holds the timer sub-mode, a six-level curve
  * with five times and a slew rate, the midnight point and the power-on time. Only the offline
- * sync reads the mode and the curve (FrmMain.10.cs), and only when the home page's dim mode is
+ * sync reads the mode and the curve (FrmMain.NfcV2OfflineSave.cs), and only when the home page's dim mode is
  * the timer; every write path reads the power-on time, and the reads push it back in.
- * FormHome.3.cs enables and disables the three panels pl_Tmr_F (mode and midnight point),
+ * FormHome.Handlers.cs enables and disables the three panels pl_Tmr_F (mode and midnight point),
  * pl_Tmr_M (curve) and pl_Tmr_P (power-on time) with its timer radio button, finding them by name
  * among this form's direct children, so they must stay there with these names.
  * The power-on time is sent as a count of half hours, and 0xFF means not set; a new page sends

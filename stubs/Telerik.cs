@@ -1,7 +1,8 @@
 /*
  * Stand-in for the few Telerik UI for WinForms types the forms use: the on/off toggle switch
  * (RadToggleSwitch), the element it reports as the sender of ValueChanged, and the Fluent theme
- * component. It also declares the namespaces that FrmMain.5/7/9.cs name in their using lines.
+ * component. It also declares the namespaces that FrmMain.CableWrite.cs, FrmMain.NfcWrite.cs and
+ * FrmMain.NfcV2Write.cs name in their using lines.
  * The switch is drawn as a rounded track with a round knob: blue with the knob on the right when
  * on, gray with the knob on the left when off. A click turns it over.
  *
