@@ -6,7 +6,7 @@ using Xunit;
 namespace WindowsFormsApplication_AirSet.Tests
 {
     /// <summary>
-    /// Read, write, stop and the offline sync through the three NFC programmers (JOBS.md 4, 5, 6, 11).
+    /// Read, write, stop and the offline sync through the three NFC programmers.
     /// </summary>
     public class NfcTests
     {
