@@ -68,8 +68,8 @@ namespace WindowsFormsApplication_AirSet
             // Maps res+10 against a fixed 2000 term onto 0..1023: res=1990 gives
             // 1024*2000/4000=512, and res=0 gives 10240/2010=5 after truncation. Even res=65535
             // keeps 1024*65545 within int range.
-            int res_25 = (int)10 + res;
-            int i = (int)((1024 * res_25) / (res_25 + 2000));
+            int res_25 = 10 + res;
+            int i = (1024 * res_25) / (res_25 + 2000);
             return ((ushort)(i));
         }
 
@@ -85,14 +85,14 @@ namespace WindowsFormsApplication_AirSet
             }
             else if (res >= 1800)
             {
-                i = (int)2200 - res;
+                i = 2200 - res;
                 i *= 5;
                 i /= 400;
                 i += 70;
             }
             else if (res >= 1200)
             {
-                i = (int)1800 - res;
+                i = 1800 - res;
                 i *= 17;
                 i /= 600;
                 i += 75;
@@ -222,8 +222,8 @@ namespace WindowsFormsApplication_AirSet
                         // polling whether or not it succeeds.
                         if (NFC_V2.Read())
                         {
-                            Byte nfc_fw_a = (Byte)NFC_V2.ReadBuffer[0] ;
-                            Byte nfc_fw_b = (Byte)NFC_V2.ReadBuffer[1] ;
+                            Byte nfc_fw_a = NFC_V2.ReadBuffer[0];
+                            Byte nfc_fw_b = NFC_V2.ReadBuffer[1];
                             String nfc_fw_rev = nfc_fw_a.ToString()+"."+nfc_fw_b.ToString() ;
                             update_status_lab("NFC Programmer Gen2" + nfc_fw_rev);
                             nfc_v2_found = true;
@@ -233,10 +233,9 @@ namespace WindowsFormsApplication_AirSet
                 else
                 {
                     byte[] buf = new byte[32];
-                    UInt32 Len = new UInt32();
-                    Len = 0;
+                    UInt32 Len = 0;
 
-                    bool Ok = CBL_PRG.ReceiveMessage(buf, ref Len);
+                    CBL_PRG.ReceiveMessage(buf, ref Len);
                     // Dropping back to stage 1 with a 1 s interval means an empty or rejected
                     // reply triggers a fresh query.
                     bStatus_Connect_In_Process--;
@@ -246,14 +245,13 @@ namespace WindowsFormsApplication_AirSet
                     // A reply counts only if it has bytes, its checksum over the received length
                     // comes out 0 and byte 2 is not 0x15. Bytes 7, 8 and 9 then form the dotted
                     // version.
-                    if (((Len > 0) && (CrcCheck.GetChecksum(buf, 1, Len) == 0)
-                                        && (0x15 != buf[2])) == true)
+                    if ((Len > 0) && (CrcCheck.GetChecksum(buf, 1, Len) == 0)
+                                        && (0x15 != buf[2]))
                     {
                         Byte _v_lsb = buf[7];
                         Byte _v_msb = buf[8];
                         Byte _v_dev = buf[9];
-                        String str_Prg_Rev_local = str_Prg_Rev + _v_lsb.ToString() + "." + _v_msb.ToString() + "." + _v_dev.ToString();
-                        update_status_lab(str_Prg_Rev_local);
+                        update_status_lab(str_Prg_Rev + _v_lsb.ToString() + "." + _v_msb.ToString() + "." + _v_dev.ToString());
                         // Stopping here cancels the retry armed above once a valid version is
                         // shown.
                         tmr_Connect.Stop();

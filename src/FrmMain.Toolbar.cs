@@ -155,7 +155,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             try
                             {
-                                frmHome.ResetSubIoutSet(mult_drv_type, 1, (ushort)Convert.ToUInt16(xn_model.InnerXml));
+                                frmHome.ResetSubIoutSet(mult_drv_type, 1, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -166,7 +166,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             try
                             {
-                                frmHome.ResetSubIoutSet(mult_drv_type, 2, (ushort)Convert.ToUInt16(xn_model.InnerXml));
+                                frmHome.ResetSubIoutSet(mult_drv_type, 2, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -177,7 +177,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             try
                             {
-                                frmHome.ResetSubIoutSet(mult_drv_type, 3, (ushort)Convert.ToUInt16(xn_model.InnerXml));
+                                frmHome.ResetSubIoutSet(mult_drv_type, 3, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -188,7 +188,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             try
                             {
-                                frmHome.ResetSubIoutSet(mult_drv_type, 4, (ushort)Convert.ToUInt16(xn_model.InnerXml));
+                                frmHome.ResetSubIoutSet(mult_drv_type, 4, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -202,7 +202,7 @@ namespace WindowsFormsApplication_AirSet
                                 // Voltage limits are parsed as unsigned 16-bit integers and then
                                 // widened to decimal. Text with a fraction, such as "42.5", fails
                                 // the parse, and that limit is left as it was.
-                                frmHome.SetVoMax(0, (decimal)(Convert.ToUInt16(xn_model.InnerXml)));
+                                frmHome.SetVoMax(0, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -212,7 +212,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             try
                             {
-                                frmHome.SetVoMax(1, (decimal)Convert.ToUInt16(xn_model.InnerXml));
+                                frmHome.SetVoMax(1, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -223,7 +223,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             try
                             {
-                                frmHome.SetVoMax(2, (decimal)Convert.ToUInt16(xn_model.InnerXml));
+                                frmHome.SetVoMax(2, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -234,7 +234,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             try
                             {
-                                frmHome.SetVoMax(3, (decimal)Convert.ToUInt16(xn_model.InnerXml));
+                                frmHome.SetVoMax(3, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -247,7 +247,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             try
                             {
-                                frmHome.SetVoMin(0, (decimal)Convert.ToUInt16(xn_model.InnerXml));
+                                frmHome.SetVoMin(0, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -257,7 +257,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             try
                             {
-                                frmHome.SetVoMin(1, (decimal)Convert.ToUInt16(xn_model.InnerXml));
+                                frmHome.SetVoMin(1, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -268,7 +268,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             try
                             {
-                                frmHome.SetVoMin(2, (decimal)Convert.ToUInt16(xn_model.InnerXml));
+                                frmHome.SetVoMin(2, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -279,7 +279,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             try
                             {
-                                frmHome.SetVoMin(3, (decimal)Convert.ToUInt16(xn_model.InnerXml));
+                                frmHome.SetVoMin(3, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -295,7 +295,7 @@ namespace WindowsFormsApplication_AirSet
                                 // The DMX address depends on mult_drv_type, the same as the
                                 // sub-channel currents, so it also relies on the type tag having
                                 // been read first.
-                                frmHome.SetDMXaddr(mult_drv_type, (ushort)Convert.ToUInt16(xn_model.InnerXml));
+                                frmHome.SetDMXaddr(mult_drv_type, Convert.ToUInt16(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -307,7 +307,7 @@ namespace WindowsFormsApplication_AirSet
                             {
                                 // Minimum level and dimming curve are single bytes, so only 0 to
                                 // 255 is accepted.
-                                frmHome.SetDMXminLev((byte)Convert.ToByte(xn_model.InnerXml));
+                                frmHome.SetDMXminLev(Convert.ToByte(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -317,7 +317,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             try
                             {
-                                frmHome.SetDMXdimCur((byte)Convert.ToByte(xn_model.InnerXml));
+                                frmHome.SetDMXdimCur(Convert.ToByte(xn_model.InnerXml));
                             }
                             catch
                             { }
@@ -356,15 +356,15 @@ namespace WindowsFormsApplication_AirSet
                                 // but minimum, maximum, fade rate, fade time and EOF are not.
                                 try
                                 {
-                                    frmDAL.Set_ShortAddr((byte)Convert.ToByte(doc.GetElementsByTagName("dali_shortaddr")[0].InnerText));
-                                    frmDAL.Set_DimmCurve((byte)Convert.ToByte(doc.GetElementsByTagName("dali_dimcurve")[0].InnerText));
-                                    frmDAL.Set_PowerOnLevel((byte)Convert.ToByte(doc.GetElementsByTagName("dali_poweronlev")[0].InnerText));
-                                    frmDAL.Set_SystemFailureLevel((byte)Convert.ToByte(doc.GetElementsByTagName("dali_sysfaillev")[0].InnerText));
-                                    frmDAL.Set_MinimumLevel((byte)Convert.ToByte(doc.GetElementsByTagName("dali_minlev")[0].InnerText));
-                                    frmDAL.Set_MaximumLevel((byte)Convert.ToByte(doc.GetElementsByTagName("dali_maxlev")[0].InnerText));
-                                    frmDAL.Set_FadeRate((byte)Convert.ToByte(doc.GetElementsByTagName("dali_faderate")[0].InnerText));
-                                    frmDAL.Set_FadeTime((byte)Convert.ToByte(doc.GetElementsByTagName("dali_fadetime")[0].InnerText));
-                                    frmDAL.Set_EOF((byte)Convert.ToByte(doc.GetElementsByTagName("dali_eof")[0].InnerText));
+                                    frmDAL.Set_ShortAddr(Convert.ToByte(doc.GetElementsByTagName("dali_shortaddr")[0].InnerText));
+                                    frmDAL.Set_DimmCurve(Convert.ToByte(doc.GetElementsByTagName("dali_dimcurve")[0].InnerText));
+                                    frmDAL.Set_PowerOnLevel(Convert.ToByte(doc.GetElementsByTagName("dali_poweronlev")[0].InnerText));
+                                    frmDAL.Set_SystemFailureLevel(Convert.ToByte(doc.GetElementsByTagName("dali_sysfaillev")[0].InnerText));
+                                    frmDAL.Set_MinimumLevel(Convert.ToByte(doc.GetElementsByTagName("dali_minlev")[0].InnerText));
+                                    frmDAL.Set_MaximumLevel(Convert.ToByte(doc.GetElementsByTagName("dali_maxlev")[0].InnerText));
+                                    frmDAL.Set_FadeRate(Convert.ToByte(doc.GetElementsByTagName("dali_faderate")[0].InnerText));
+                                    frmDAL.Set_FadeTime(Convert.ToByte(doc.GetElementsByTagName("dali_fadetime")[0].InnerText));
+                                    frmDAL.Set_EOF(Convert.ToByte(doc.GetElementsByTagName("dali_eof")[0].InnerText));
                                 }
                                 catch
                                 {
@@ -396,8 +396,8 @@ namespace WindowsFormsApplication_AirSet
                                     frmD4i.Show_Color(doc.GetElementsByTagName("d4i_color")[0].InnerText);
                                     frmD4i.Show_ID_String(doc.GetElementsByTagName("d4i_id_string")[0].InnerText);
                                     frmD4i.Show_BPS_Sta(Convert.ToByte(doc.GetElementsByTagName("d4i_bus")[0].InnerText));
-                                    frmD4i.Show_Man_YY((byte)Convert.ToByte(doc.GetElementsByTagName("d4i_manyy")[0].InnerText));
-                                    frmD4i.Show_Man_WW((byte)Convert.ToByte(doc.GetElementsByTagName("d4i_manww")[0].InnerText));
+                                    frmD4i.Show_Man_YY(Convert.ToByte(doc.GetElementsByTagName("d4i_manyy")[0].InnerText));
+                                    frmD4i.Show_Man_WW(Convert.ToByte(doc.GetElementsByTagName("d4i_manww")[0].InnerText));
                                     frmD4i.Show_InputPwr(Convert.ToUInt16(doc.GetElementsByTagName("d4i_inpwr")[0].InnerText));
                                     frmD4i.Show_InputPwrMin(Convert.ToUInt16(doc.GetElementsByTagName("d4i_minpwr")[0].InnerText));
                                     frmD4i.Show_AcVoltMin(Convert.ToUInt16(doc.GetElementsByTagName("d4i_minac")[0].InnerText));
@@ -779,18 +779,18 @@ namespace WindowsFormsApplication_AirSet
                 tBtn_nfc.Text = "NFC Gen2";
 
                 // 从cable mode 切换到nfc mode时，需要重新初始化编程器
-                PrgNfcV2cfg frmpwrtuner1 = new PrgNfcV2cfg();
+                PrgNfcV2cfg frmPrgNfcV2cfg = new PrgNfcV2cfg();
                 // The port chooser is shown modally, so GetCOMM below reads the port only after
                 // the user has closed it. InitComm then opens the Gen2 programmer on that port.
-                frmpwrtuner1.StartPosition = FormStartPosition.CenterParent;
-                frmpwrtuner1.ShowDialog();
+                frmPrgNfcV2cfg.StartPosition = FormStartPosition.CenterParent;
+                frmPrgNfcV2cfg.ShowDialog();
 
                 nfc_mode_selected = true;
                 nfc_v2_selected = true;
                 nfc_v3_selected = false;
 
                 // 连接到V2 programmer             
-                string strComm = frmpwrtuner1.GetCOMM();
+                string strComm = frmPrgNfcV2cfg.GetCOMM();
                 this.NFC_V2.InitComm(strComm);
             }
             else if (DialogResult == DialogResult.OK)

@@ -58,8 +58,9 @@ namespace WindowsFormsApplication_AirSet
 
         //----------------------------------------------------------------
         /// <summary>
-        /// SendMessage reports whether a frame went out, but only step 1 acts on that result; later
-        /// sends proceed regardless, and their failure shows up only as a missing reply.
+        /// SendMessage reports whether a frame went out, but only step 1 and the connect handshake
+        /// act on that result; later sends proceed regardless, and their failure shows up only as a
+        /// missing reply.
         /// </summary>
         CBL CBL_PRG = new CBL();
         byte[] tbuf = new byte[32];
@@ -642,30 +643,30 @@ namespace WindowsFormsApplication_AirSet
             // ahead with only the zero-current check.
             if (frmHome.GetIdxGUI() == 0)
             {
-                string warn1 = null;
-                string warn2 = null;
+                string tips = null;
+                string warn = null;
                 // Each error here blocks the write and returns at once. CH1 needs max at least
                 // equal to min. CH2 also needs a min of at least 220, so a CH2 min of 200 stops
                 // here with the 22V message.
                 if (iVoMaxCH1 < iVoMinCH1)
                 {
-                    warn1 = "Please make sure max.CH1 LED voltage is higher than its min.voltage.";
-                    warn2 = "Error,";
-                    frmHome.SetTips(warn1, warn2);
+                    tips = "Please make sure max.CH1 LED voltage is higher than its min.voltage.";
+                    warn = "Error,";
+                    frmHome.SetTips(tips, warn);
                     return;
                 }
                 if (iVoMinCH2 < 220)
                 {
-                    warn1 = "Please make sure min.CH2 LED voltage is higher than 22V.";
-                    warn2 = "Error,";
-                    frmHome.SetTips(warn1, warn2);
+                    tips = "Please make sure min.CH2 LED voltage is higher than 22V.";
+                    warn = "Error,";
+                    frmHome.SetTips(tips, warn);
                     return;
                 }
                 if (iVoMaxCH2 < iVoMinCH2)
                 {
-                    warn1 = "Please make sure max.CH2 LED voltage is higher than its min.voltage.";
-                    warn2 = "Error,";
-                    frmHome.SetTips(warn1, warn2);
+                    tips = "Please make sure max.CH2 LED voltage is higher than its min.voltage.";
+                    warn = "Error,";
+                    frmHome.SetTips(tips, warn);
                     return;
                 }
                 // When sub-channel 2 is enabled, the same minimum and ordering checks apply to
@@ -674,16 +675,16 @@ namespace WindowsFormsApplication_AirSet
                 {
                     if (iVoMinCH3 < 220)
                     {
-                        warn1 = "Please make sure min.CH3 LED voltage is higher than 22V.";
-                        warn2 = "Error,";
-                        frmHome.SetTips(warn1, warn2);
+                        tips = "Please make sure min.CH3 LED voltage is higher than 22V.";
+                        warn = "Error,";
+                        frmHome.SetTips(tips, warn);
                         return;
                     }
                     if (iVoMaxCH3 < iVoMinCH3)
                     {
-                        warn1 = "Please make sure max.CH3 LED voltage is higher than its min.voltage.";
-                        warn2 = "Error,";
-                        frmHome.SetTips(warn1, warn2);
+                        tips = "Please make sure max.CH3 LED voltage is higher than its min.voltage.";
+                        warn = "Error,";
+                        frmHome.SetTips(tips, warn);
                         return;
                     }
                 }
@@ -691,51 +692,51 @@ namespace WindowsFormsApplication_AirSet
                 {
                     if (iVoMinCH3 < 220)
                     {
-                        warn1 = "Please make sure min.CH3 LED voltage is higher than 22V.";
-                        warn2 = "Error,";
-                        frmHome.SetTips(warn1, warn2);
+                        tips = "Please make sure min.CH3 LED voltage is higher than 22V.";
+                        warn = "Error,";
+                        frmHome.SetTips(tips, warn);
                         return;
                     }
                     if (iVoMaxCH3 < iVoMinCH3)
                     {
-                        warn1 = "Please make sure max.CH3 LED voltage is higher than its min.voltage.";
-                        warn2 = "Error,";
-                        frmHome.SetTips(warn1, warn2);
+                        tips = "Please make sure max.CH3 LED voltage is higher than its min.voltage.";
+                        warn = "Error,";
+                        frmHome.SetTips(tips, warn);
                         return;
                     }
 
                     if (iVoMinCH4 < 220)
                     {
-                        warn1 = "Please make sure min.CH4 LED voltage is higher than 22V.";
-                        warn2 = "Error,";
-                        frmHome.SetTips(warn1, warn2);
+                        tips = "Please make sure min.CH4 LED voltage is higher than 22V.";
+                        warn = "Error,";
+                        frmHome.SetTips(tips, warn);
                         return;
                     }
                     if (iVoMaxCH4 < iVoMinCH4)
                     {
-                        warn1 = "Please make sure max.CH4 LED voltage is higher than its min.voltage.";
-                        warn2 = "Error,";
-                        frmHome.SetTips(warn1, warn2);
+                        tips = "Please make sure max.CH4 LED voltage is higher than its min.voltage.";
+                        warn = "Error,";
+                        frmHome.SetTips(tips, warn);
                         return;
                     }
                 }
 
                 // Warnings do not block the write, and only the first matching branch of this
-                // chain sets warn1 and warn2. For example, a CH1 min of 420 with a CH2 max of 350
+                // chain sets tips and warn. For example, a CH1 min of 420 with a CH2 max of 350
                 // gives 350 + 80 = 430 > 420, so the CH2 warning wins.
-                if (((iVoMaxCH2 + 80) > iVoMinCH1) )
+                if ((iVoMaxCH2 + 80) > iVoMinCH1)
                 {
-                    warn1 = "Please make sure max.CH2 LED voltage is lower than min.CH1 voltage - 8V.";
-                    warn2 = "Warning,";
-                    frmHome.SetTips(warn1, warn2);
+                    tips = "Please make sure max.CH2 LED voltage is lower than min.CH1 voltage - 8V.";
+                    warn = "Warning,";
+                    frmHome.SetTips(tips, warn);
                 }
                 else if( (frmHome.GetSubEnaSta(2) == true) && ((iVoMaxCH3 + 80) > iVoMinCH1))
                 {
                     if ((iVoMaxCH3 + 80) > iVoMinCH1)
                     {
-                        warn1 = "Please make sure max.CH3 LED voltage is lower than min.CH1 voltage - 8V.";
-                        warn2 = "Warning,";
-                        frmHome.SetTips(warn1, warn2);
+                        tips = "Please make sure max.CH3 LED voltage is lower than min.CH1 voltage - 8V.";
+                        warn = "Warning,";
+                        frmHome.SetTips(tips, warn);
                     }
                 }
                 else
@@ -745,15 +746,15 @@ namespace WindowsFormsApplication_AirSet
                     {
                         if ((iVoMaxCH3 + 80) > iVoMinCH1)
                         {
-                            warn1 = "Please make sure max.CH3 LED voltage is lower than min.CH1 voltage - 8V.";
-                            warn2 = "Warning,";
-                            frmHome.SetTips(warn1, warn2);
+                            tips = "Please make sure max.CH3 LED voltage is lower than min.CH1 voltage - 8V.";
+                            warn = "Warning,";
+                            frmHome.SetTips(tips, warn);
                         }
                         else if ((iVoMaxCH4 + 80) > iVoMinCH1)
                         {
-                            warn1 = "Please make sure max.CH4 LED voltage is lower than min.CH1 voltage - 8V.";
-                            warn2 = "Warning,";
-                            frmHome.SetTips(warn1, warn2);
+                            tips = "Please make sure max.CH4 LED voltage is lower than min.CH1 voltage - 8V.";
+                            warn = "Warning,";
+                            frmHome.SetTips(tips, warn);
                         }
                     }
                     else if (frmHome.GetMultMode() == true)
@@ -767,9 +768,9 @@ namespace WindowsFormsApplication_AirSet
                         iPwr_Clc /= 10000;
                         if (iPwr_Clc > pwr_max)
                         {
-                            warn1 = "In power transfer mode, please adjust CH1 parameter to make sure the set power is less than " + pwr_max.ToString() + "W.";
-                            warn2 = "Warning,";
-                            frmHome.SetTips(warn1, warn2);
+                            tips = "In power transfer mode, please adjust CH1 parameter to make sure the set power is less than " + pwr_max.ToString() + "W.";
+                            warn = "Warning,";
+                            frmHome.SetTips(tips, warn);
                         }
                     }
                     else
@@ -793,15 +794,15 @@ namespace WindowsFormsApplication_AirSet
                         iPwr_Clc /= 10000;
                         if (iPwr_Clc > pwr_max)
                         {
-                            warn1 = "In non power transfer mode, please adjust the parameters to make sure the overall set power is less than " + pwr_max.ToString() + "W.";
-                            warn2 = "Warning,";
-                            frmHome.SetTips(warn1, warn2);
+                            tips = "In non power transfer mode, please adjust the parameters to make sure the overall set power is less than " + pwr_max.ToString() + "W.";
+                            warn = "Warning,";
+                            frmHome.SetTips(tips, warn);
                         }
                     }
                 }
                 // After the chain, SetTips is called once more with the last warning, or with two
                 // nulls when no warning fired.
-                frmHome.SetTips(warn1, warn2);
+                frmHome.SetTips(tips, warn);
             }
 
             // This check applies on every page, after the voltage checks. A zero main current
