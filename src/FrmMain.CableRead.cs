@@ -34,15 +34,14 @@ namespace WindowsFormsApplication_AirSet
             UInt32 dwLength;
             int i;
             ushort[] temp = new ushort[4];
-            ushort temp_ushort;
             // These frames are locals, so they are rebuilt on every tick and their checksum slot
             // is overwritten before each send. Byte 1 drives the framing. For the 8-byte frames
-            // with byte 1 = 0x06, the checksum is computed from index 1 with length 7 and stored
+            // with byte 1 = 0x06, the checksum is computed from index 1 up to index 7 and stored
             // at index 7, and dwLength = 6 + 2 = 8 sends the whole array.
             Byte[] IIC_CMD_Rd_FWREV_HL = { 0x55, 0x06, 0x05, 0xFF, 0xFF, 0xFF, 0xE3, 0xFF };
             Byte[] IIC_CMD_Rd_ModelNo_HL = { 0x55, 0x06, 0x05, 0xFF, 0xFF, 0xFF, 0xE9, 0xFF };
             // The 9-byte frames have byte 1 = 0x07. Byte 7 carries a value the state fills in, the
-            // checksum is computed from index 1 with length 8 and stored at index 8, and 9 bytes
+            // checksum is computed from index 1 up to index 8 and stored at index 8, and 9 bytes
             // are sent. The four channel frames are identical until a state writes byte 7.
             Byte[] IIC_CMD_WR_Ch1_LED_Level = { 0x55, 0x07, 0x50, 0xFF, 0xFF, 0xFF, 0xF7, 0xFF, 0xFF };
             Byte[] IIC_CMD_Rd_LedNoVo = { 0x55, 0x06, 0x05, 0xFF, 0xFF, 0xFF, 0xEC, 0xFF };
@@ -67,7 +66,7 @@ namespace WindowsFormsApplication_AirSet
                 // therefore survives untouched until state 43 reports it, and a later good reply
                 // never clears an earlier failure.
                 usb_read_res = 0;
-                // Worked: byte 1 is 0x06, so GetChecksum gets start 1 and length 7, its result
+                // For example, byte 1 is 0x06, so GetChecksum gets start 1 and end 7, its result
                 // goes into index 7, and dwLength becomes 8.
                 IIC_CMD_Rd_FWREV_HL[7] = CrcCheck.GetChecksum(IIC_CMD_Rd_FWREV_HL, 1, (uint)(IIC_CMD_Rd_FWREV_HL[1] + 1));
                 dwLength = (uint)(IIC_CMD_Rd_FWREV_HL[1] + 2);
@@ -78,7 +77,7 @@ namespace WindowsFormsApplication_AirSet
                     // is collected 100 ms later in state 2.
                     update_status_lab(str_Reading);
                     bStatus_USB_Read_In_Process++;
-                    tmr_usb_Read.Interval = 100;
+                    tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                     tmr_usb_Read.Start();
                 }
                 else
@@ -161,7 +160,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_ModelNo_HL[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_ModelNo_HL, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 4)
@@ -209,7 +208,7 @@ namespace WindowsFormsApplication_AirSet
                             // the empty catch then skips the update and the sequence continues.
                             try
                             {
-                                byte ch = System.Convert.ToByte((model_no.ToArray().Last()).ToString());
+                                byte ch = Convert.ToByte(model_no.Last().ToString());
                                 if ((ch > 1) && ch < 5)
                                 {
                                     ch -= 1;
@@ -252,7 +251,7 @@ namespace WindowsFormsApplication_AirSet
 
                 // After 100 ms the answer to this write is read in state 6.
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 6)
@@ -297,7 +296,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_IoutSet[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_IoutSet, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 8)
@@ -315,8 +314,7 @@ namespace WindowsFormsApplication_AirSet
                             // Byte 8 is the high byte and byte 7 the low byte of one word. Only
                             // 0xFFFF gives mult_drv_type 1; any other value gives 0. For example,
                             // 0x2C,0x01 forms 0x012C = 300, which gives type 0.
-                            temp_ushort = (ushort)(((ushort)(temp_setting[8]) << 8) + (ushort)temp_setting[7]);
-                            if (temp_ushort == 0xffff)
+                            if (((temp_setting[8] << 8) + temp_setting[7]) == 0xffff)
                                 mult_drv_type = 1;
                             else
                                 mult_drv_type = 0;
@@ -365,7 +363,7 @@ namespace WindowsFormsApplication_AirSet
                 CBL_PRG.SendMessage(IIC_CMD_WR_Ch0_LED_Level, (uint)(IIC_CMD_WR_Ch0_LED_Level[1] + 2));
 
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 10)
@@ -407,7 +405,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_LedNoVo[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_LedNoVo, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 12)
@@ -477,7 +475,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_IoutSet[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_IoutSet, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 14)
@@ -573,7 +571,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_WR_Ch1_LED_Level[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_WR_Ch1_LED_Level, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 16)
@@ -616,7 +614,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_LedNoVo[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_LedNoVo, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 18)
@@ -639,9 +637,8 @@ namespace WindowsFormsApplication_AirSet
 
                             temp[1] = (ushort)(temp[1] << 8);
                             temp[1] = (ushort)(temp[1] + temp_setting[9]);
-                            // mult_drv_type is narrowed to a byte for SetSubIoutRang, and as in
-                            // state 12 the second word is passed before the first.
-                            frmHome.SetSubIoutRang((byte)mult_drv_type, 1, temp[1], temp[0]);
+                            // As in state 12, the second word is passed before the first.
+                            frmHome.SetSubIoutRang(mult_drv_type, 1, temp[1], temp[0]);
                         }
                         else
                         {
@@ -670,7 +667,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_IoutSet[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_IoutSet, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 20)
@@ -754,7 +751,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_WR_Ch2_LED_Level[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_WR_Ch2_LED_Level, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 22)
@@ -793,7 +790,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_LedNoVo[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_LedNoVo, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 24)
@@ -818,7 +815,7 @@ namespace WindowsFormsApplication_AirSet
                             temp[1] = (ushort)(temp[1] + temp_setting[9]);
                             // Range words for channel 2 are stored in the same swapped order as
                             // the other channels.
-                            frmHome.SetSubIoutRang((byte)mult_drv_type, 2, temp[1],temp[0]);
+                            frmHome.SetSubIoutRang(mult_drv_type, 2, temp[1],temp[0]);
                         }
                         else
                         {
@@ -847,7 +844,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_IoutSet[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_IoutSet, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 26)
@@ -931,7 +928,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_WR_Ch3_LED_Level[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_WR_Ch3_LED_Level, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 28)
@@ -970,7 +967,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_LedNoVo[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_LedNoVo, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 30)
@@ -995,7 +992,7 @@ namespace WindowsFormsApplication_AirSet
                             temp[1] = (ushort)(temp[1] + temp_setting[9]);
                             // The channel-3 range goes to SetSubIoutRang with index 3 and the
                             // current mult_drv_type.
-                            frmHome.SetSubIoutRang((byte)mult_drv_type, 3, temp[1], temp[0]);
+                            frmHome.SetSubIoutRang(mult_drv_type, 3, temp[1], temp[0]);
                         }
                         else
                         {
@@ -1024,7 +1021,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_IoutSet[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_IoutSet, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 32)
@@ -1109,7 +1106,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_WR_Ch4_LED_Level[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_WR_Ch4_LED_Level, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 34)
@@ -1148,7 +1145,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_LedNoVo[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_LedNoVo, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 36)
@@ -1172,7 +1169,7 @@ namespace WindowsFormsApplication_AirSet
                             temp[1] = (ushort)(temp[1] << 8);
                             temp[1] = (ushort)(temp[1] + temp_setting[9]);
                             // The channel-4 range is stored the same way as the other channels.
-                            frmHome.SetSubIoutRang((byte)mult_drv_type, 4, temp[1], temp[0]);
+                            frmHome.SetSubIoutRang(mult_drv_type, 4, temp[1], temp[0]);
                         }
                         else
                         {
@@ -1201,7 +1198,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_IoutSet[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_IoutSet, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 38)
@@ -1264,7 +1261,7 @@ namespace WindowsFormsApplication_AirSet
                 CBL_PRG.SendMessage(IIC_CMD_WR_OTP_SAVE, (uint)(IIC_CMD_WR_OTP_SAVE[1] + 2));
 
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 40)
@@ -1307,7 +1304,7 @@ namespace WindowsFormsApplication_AirSet
                 dwLength = (uint)(IIC_CMD_Rd_IoutSet[1] + 2);
                 CBL_PRG.SendMessage(IIC_CMD_Rd_IoutSet, dwLength);
                 bStatus_USB_Read_In_Process++;
-                tmr_usb_Read.Interval = 100;
+                tmr_usb_Read.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Read.Start();
             }
             else if (bStatus_USB_Read_In_Process == 42)

@@ -52,7 +52,7 @@ namespace WindowsFormsApplication_AirSet
                     bStatus_USB_Write_In_Process++;
                     // Every send step advances the counter and waits 100 ms, giving the driver
                     // that long to answer before the following even step polls for the reply.
-                    tmr_usb_Write.Interval = 100;
+                    tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                     tmr_usb_Write.Start();
                 }
                 else
@@ -104,7 +104,7 @@ namespace WindowsFormsApplication_AirSet
                 // reads the answer from reply bytes 7 and 8.
                 CBL_PRG.SendMessage(sendbuf, 8);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 4)
@@ -123,7 +123,7 @@ namespace WindowsFormsApplication_AirSet
                             // The word is little-endian. readbuf[7] = 0xFF and readbuf[8] = 0xFF
                             // give 0xFFFF and type 1; readbuf[7] = 0x34 and readbuf[8] = 0x12 give
                             // 0x1234 and type 0.
-                            if (((ushort)(readbuf[8] << 8) + readbuf[7]) == 0xFFFF)
+                            if (((readbuf[8] << 8) + readbuf[7]) == 0xFFFF)
                                 mult_drv_type = 1;
                             else
                                 mult_drv_type = 0;
@@ -158,7 +158,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[8] = CrcCheck.GetChecksum(sendbuf, 1, 8);    //Check sum
                 CBL_PRG.SendMessage(sendbuf, 9);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 6)
@@ -193,7 +193,7 @@ namespace WindowsFormsApplication_AirSet
                 // little-endian words from its reply.
                 CBL_PRG.SendMessage(sendbuf, 8);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 8)
@@ -208,9 +208,9 @@ namespace WindowsFormsApplication_AirSet
                         if (readbuf[2] != 0x15)
                         {
                             //Get Ithrd
-                            ushort htmp = (ushort)((ushort)(readbuf[8] << 8) + readbuf[7]);
+                            ushort htmp = (ushort)((readbuf[8] << 8) + readbuf[7]);
                             //Get Itypical
-                            ushort ttmp = (ushort)((ushort)(readbuf[10] << 8) + readbuf[9]);
+                            ushort ttmp = (ushort)((readbuf[10] << 8) + readbuf[9]);
                             //Get Rset
                             ushort ctmp = (ushort)(readbuf[1] >= 12 ? (readbuf[12] << 8) + readbuf[11] : 0x3E7);
                             // ctmp takes bytes 11 and 12 only when the length byte readbuf[1] is
@@ -254,7 +254,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[9] = CrcCheck.GetChecksum(sendbuf, 1, 9);    //Check sum
                 CBL_PRG.SendMessage(sendbuf, 10);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 10)
@@ -301,7 +301,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[11] = CrcCheck.GetChecksum(sendbuf, 1, 11); //Check sum
                 CBL_PRG.SendMessage(sendbuf, 12);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 12)
@@ -337,7 +337,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[8] = CrcCheck.GetChecksum(sendbuf, 1, 8);    //Check sum
                 CBL_PRG.SendMessage(sendbuf, 9);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 14)
@@ -380,7 +380,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[11] = CrcCheck.GetChecksum(sendbuf, 1, 11); //Check sum
                 CBL_PRG.SendMessage(sendbuf, 12);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 16)
@@ -414,7 +414,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[8] = CrcCheck.GetChecksum(sendbuf, 1, 8);    //Check sum
                 CBL_PRG.SendMessage(sendbuf, 9);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 18)
@@ -452,7 +452,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[11] = CrcCheck.GetChecksum(sendbuf, 1, 11); //Check sum
                 CBL_PRG.SendMessage(sendbuf, 12);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 20)
@@ -486,7 +486,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[8] = CrcCheck.GetChecksum(sendbuf, 1, 8);    //Check sum
                 CBL_PRG.SendMessage(sendbuf, 9);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 22)
@@ -522,7 +522,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[11] = CrcCheck.GetChecksum(sendbuf, 1, 11); //Check sum
                 CBL_PRG.SendMessage(sendbuf, 12);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 24)
@@ -552,7 +552,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[8] = CrcCheck.GetChecksum(sendbuf, 1, 8);    //Check sum
                 CBL_PRG.SendMessage(sendbuf, 9);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 26)
@@ -586,7 +586,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[9] = CrcCheck.GetChecksum(sendbuf, 1, 9); //Check sum
                 CBL_PRG.SendMessage(sendbuf, 10);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 28)
@@ -616,7 +616,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[8] = CrcCheck.GetChecksum(sendbuf, 1, 8);    //Check sum
                 CBL_PRG.SendMessage(sendbuf, 9);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 30)
@@ -650,7 +650,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[9] = CrcCheck.GetChecksum(sendbuf, 1, 9); //Check sum
                 CBL_PRG.SendMessage(sendbuf, 10);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 32)
@@ -681,7 +681,7 @@ namespace WindowsFormsApplication_AirSet
                 sendbuf[9] = CrcCheck.GetChecksum(sendbuf, 1, 9);    //Check sum
                 CBL_PRG.SendMessage(sendbuf, 10);
                 bStatus_USB_Write_In_Process++;
-                tmr_usb_Write.Interval = 100;
+                tmr_usb_Write.Interval = cbl_v1_set_read_dly_ms;
                 tmr_usb_Write.Start();
             }
             else if (bStatus_USB_Write_In_Process == 34)
