@@ -1,6 +1,7 @@
 /*
- * Driver type and channel index codes that the CPR30 write sequence passes to FormHome.
- * mult_drv_type is 2 for the TYK multi-channel drivers, and the channels are numbered 1 to 4.
+ * Driver type and channel index codes. The NFC reads and writes set mult_drv_type to
+ * driver_type_uC_brightness (2) for the TYK multi-channel drivers, and the CPR30 write sequence
+ * passes both codes to FormHome, with the channels numbered 1 to 4.
  */
 namespace lormeZa_Driver.Uti.CmdLib
 {

@@ -9,6 +9,7 @@
  */
 using System;
 using System.Windows.Forms;
+using lormeZa_Driver.Uti.CmdLib;
 
 namespace WindowsFormsApplication_AirSet
 {
@@ -85,17 +86,17 @@ namespace WindowsFormsApplication_AirSet
                     // The firmware block has no checksum test. The hardware revision is taken only
                     // when both version bytes are neither 0x00 nor 0xFF; otherwise HW_Rev_Read
                     // keeps the 0 set above.
-                    byte dat4 = NFC_V1.g_aryAnswer[0];//FwMajVer
-                    byte dat5 = NFC_V1.g_aryAnswer[1];//FwMinVer
-                    if ((0xFF != dat4) && (0xFF != dat5) && (0 != dat4) && (0 != dat5))
+                    byte fw_major = NFC_V1.g_aryAnswer[0];//FwMajVer
+                    byte fw_minor = NFC_V1.g_aryAnswer[1];//FwMinVer
+                    if ((0xFF != fw_major) && (0xFF != fw_minor) && (0 != fw_major) && (0 != fw_minor))
                     {
                         HW_Rev_Read = NFC_V1.g_aryAnswer[2];//Hw Revision
                     }
                     // An unprogrammed 0xFF pair displays as "1.0", while a 0x00 byte is shown as
                     // it is, for example 0x02, 0x00 gives "2.0".
-                    if (dat4 == 0xFF) dat4 = 0x01;
-                    if (dat5 == 0xFF) dat5 = 0x00;
-                    frmHome.SetFwRevision(dat4.ToString() + "." + dat5.ToString());
+                    if (fw_major == 0xFF) fw_major = 0x01;
+                    if (fw_minor == 0xFF) fw_minor = 0x00;
+                    frmHome.SetFwRevision(fw_major.ToString() + "." + fw_minor.ToString());
                 }
                 else { NFC_V1_Read_Error = true; }
                 /* Product */
@@ -124,7 +125,7 @@ namespace WindowsFormsApplication_AirSet
                         // setters below.
                         if (drv_mode.Contains("TYK"))// 保留先前型號相容
                         {
-                            mult_drv_type = 2;
+                            mult_drv_type = (byte)driver_type.driver_type_uC_brightness;
                             frmHome.SetIdxGUI(mult_drv_type);
                             tBtn_OTP.Visible = true;
                             if (drv_mode.Contains("GRC"))
@@ -267,7 +268,7 @@ namespace WindowsFormsApplication_AirSet
                     if (true == crc_ok)
                     {
                         UInt16 temp_sdown, temp_start;
-                        byte temp_hystre, temp_cur_per;
+                        byte temp_ntc_ena, temp_cur_per;
 
                         // Temperatures are stored in tenths and divided with integer truncation,
                         // so 1059 gives 105. The start value is at offset 4 and the shutdown value
@@ -275,24 +276,24 @@ namespace WindowsFormsApplication_AirSet
                         temp_sdown = (UInt16)(NFC_V1.ReadWordFromBuffer(6) / 10);//OTP shut down temperature value 
                         temp_start = (UInt16)(NFC_V1.ReadWordFromBuffer(4) / 10);//OTP start Dimming temperature value
                         temp_cur_per = NFC_V1.g_aryAnswer[17];//power recover
-                        temp_hystre = NFC_V1.g_aryAnswer[18];//NTC hysteresis
+                        temp_ntc_ena = NFC_V1.g_aryAnswer[18];//NTC enable code
                         // Both values are clamped to 1..1600, and then start is forced not to
                         // exceed shutdown: shutdown 105 with start 120 gives start 105.
-                        if (temp_sdown > (UInt16)1600)
+                        if (temp_sdown > 1600)
                         {
-                            temp_sdown = (UInt16)1600;
+                            temp_sdown = 1600;
                         }
-                        if (temp_start > (UInt16)1600)
+                        if (temp_start > 1600)
                         {
-                            temp_start = (UInt16)1600;
+                            temp_start = 1600;
                         }
-                        if (temp_sdown < (UInt16)1)
+                        if (temp_sdown < 1)
                         {
-                            temp_sdown = (UInt16)1;
+                            temp_sdown = 1;
                         }
-                        if (temp_start < (UInt16)1)
+                        if (temp_start < 1)
                         {
-                            temp_start = (UInt16)1;
+                            temp_start = 1;
                         }
                         if (temp_start > temp_sdown)
                         {
@@ -300,19 +301,19 @@ namespace WindowsFormsApplication_AirSet
                         }
                         // A recovery percentage of 1 to 99 passes through, while 0 and 100 to 255
                         // all become 100.
-                        if (temp_cur_per > (byte)99)
+                        if (temp_cur_per > 99)
                         {
-                           temp_cur_per = (byte)100;
+                           temp_cur_per = 100;
                         }
-                        if (temp_cur_per < (byte)1)
+                        if (temp_cur_per < 1)
                         {
-                           temp_cur_per = (byte)100;
+                           temp_cur_per = 100;
                         }
-                        // The hysteresis byte always goes to SetNTCena, but the limits are pushed
+                        // The NTC code byte always goes to SetNTCena, but the limits are pushed
                         // only when it is below 255. A 0xFF byte therefore leaves the OTP form's
                         // last configuration in place.
-                        frmOTP.SetNTCena(temp_hystre);
-                        if (255 > temp_hystre)
+                        frmOTP.SetNTCena(temp_ntc_ena);
+                        if (255 > temp_ntc_ena)
                         {
                             frmOTP.Reset_Config(temp_sdown, temp_start, temp_cur_per);
                         }
@@ -321,8 +322,8 @@ namespace WindowsFormsApplication_AirSet
                 }
                 else { NFC_V1_Read_Error = true; }
                 /* CLO */
-                byte tmp_r48_err = 0;
-                // Despite its name, tmp_r48_err counts how many of blocks 48 and 56 pass the
+                byte clo_blocks_ok = 0;
+                // clo_blocks_ok counts how many of blocks 48 and 56 pass the
                 // checksum; the percentage conversion below needs both.
                 if (true == NFC_V1.ReadBlock(48))
                 {
@@ -333,7 +334,7 @@ namespace WindowsFormsApplication_AirSet
                     }
                     if (true == crc_ok)
                     {
-                        tmp_r48_err += 1;
+                        clo_blocks_ok += 1;
                         // Byte 30 must equal 0xE0 exactly, so any set low bit also disables CLO.
                         // If block 48 fails its checksum, SetCLOEna is not called and GetCLOEna
                         // keeps the previous pass's value, which then also governs block 56.
@@ -366,7 +367,7 @@ namespace WindowsFormsApplication_AirSet
                     }
                     if (true == crc_ok)
                     {
-                        tmp_r48_err += 1;
+                        clo_blocks_ok += 1;
                         if (true == frmHome.GetCLOEna())
                         {
                             for (byte i = 0; i < 7; i++)
@@ -380,7 +381,7 @@ namespace WindowsFormsApplication_AirSet
                 else { NFC_V1_Read_Error = true; }
                 // The conversion rewrites the arrays in place, so they hold raw words only until
                 // this point. If either block failed, the CLO form is not updated on this pass.
-                if ((1 < tmp_r48_err) && (true == frmHome.GetCLOEna()))
+                if ((1 < clo_blocks_ok) && (true == frmHome.GetCLOEna()))
                 {
                     for (byte i = 0; i < 14; i++)
                     {

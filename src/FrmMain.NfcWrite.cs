@@ -153,7 +153,7 @@ namespace WindowsFormsApplication_AirSet
                         // buttons as they were.
                         if (drvModel.Contains("TYK"))
                         {
-                            this.mult_drv_type = 2;
+                            this.mult_drv_type = (byte)driver_type.driver_type_uC_brightness;
                             frmHome.SetIdxGUI(this.mult_drv_type);
                             this.tBtn_OTP.Visible = true;
                             if (drvModel.Contains("GRC"))
@@ -211,7 +211,7 @@ namespace WindowsFormsApplication_AirSet
             if (4 == bStatus_NFC_Write_In_Process)
             {
                 // Step 4 reads the driver's current limits from block 16 and hands each channel's
-                // set and max value to the home form for the current driver type.
+                // max and min value to the home form for the current driver type.
                 if (NFC_V1.ReadBlock(16))
                 {
                     //check crc
@@ -220,21 +220,21 @@ namespace WindowsFormsApplication_AirSet
                         // Block 16 layout read here: channel 1 at offsets 0 and 2, channel 2 at 4
                         // and 6, channel 3 at 12 and 14, channel 4 at 16 and 18. Offsets 8 to 11
                         // are skipped.
-                        ushort value_Iout_1_Set = NFC_V1.ReadWordFromBuffer(0);
-                        ushort value_Iout_1_Max = NFC_V1.ReadWordFromBuffer(2);
-                        frmHome.SetSubIoutRang(mult_drv_type, 1, value_Iout_1_Set, value_Iout_1_Max);
+                        ushort value_Iout_1_Max = NFC_V1.ReadWordFromBuffer(0);
+                        ushort value_Iout_1_Min = NFC_V1.ReadWordFromBuffer(2);
+                        frmHome.SetSubIoutRang(mult_drv_type, 1, value_Iout_1_Max, value_Iout_1_Min);
 
-                        ushort value_Iout_2_Set = NFC_V1.ReadWordFromBuffer(4);
-                        ushort value_Iout_2_Max = NFC_V1.ReadWordFromBuffer(6);
-                        frmHome.SetSubIoutRang(mult_drv_type, 2, value_Iout_2_Set, value_Iout_2_Max);
+                        ushort value_Iout_2_Max = NFC_V1.ReadWordFromBuffer(4);
+                        ushort value_Iout_2_Min = NFC_V1.ReadWordFromBuffer(6);
+                        frmHome.SetSubIoutRang(mult_drv_type, 2, value_Iout_2_Max, value_Iout_2_Min);
 
-                        ushort value_Iout_3_Set = NFC_V1.ReadWordFromBuffer(12);
-                        ushort value_Iout_3_Max = NFC_V1.ReadWordFromBuffer(14);
-                        frmHome.SetSubIoutRang(mult_drv_type, 3, value_Iout_3_Set, value_Iout_3_Max);
+                        ushort value_Iout_3_Max = NFC_V1.ReadWordFromBuffer(12);
+                        ushort value_Iout_3_Min = NFC_V1.ReadWordFromBuffer(14);
+                        frmHome.SetSubIoutRang(mult_drv_type, 3, value_Iout_3_Max, value_Iout_3_Min);
 
-                        ushort value_Iout_4_Set = NFC_V1.ReadWordFromBuffer(16);
-                        ushort value_Iout_4_Max = NFC_V1.ReadWordFromBuffer(18);
-                        frmHome.SetSubIoutRang(mult_drv_type, 4, value_Iout_4_Set, value_Iout_4_Max);
+                        ushort value_Iout_4_Max = NFC_V1.ReadWordFromBuffer(16);
+                        ushort value_Iout_4_Min = NFC_V1.ReadWordFromBuffer(18);
+                        frmHome.SetSubIoutRang(mult_drv_type, 4, value_Iout_4_Max, value_Iout_4_Min);
 
                         // The same retry rule as block 0 applies: four bad checksums in a row
                         // advance without updating the ranges.
@@ -319,8 +319,8 @@ namespace WindowsFormsApplication_AirSet
                     // (0x05DC) becomes tbuf[0] = 0x05 and tbuf[1] = 0xDC.
                     tbuf[idx++] = (byte)(value_Iout_1 >> 8);  //ch1 set current
                     tbuf[idx++] = (byte)value_Iout_1;
-                    tbuf[idx++] = (byte)0xff;                 //ch1 Max current
-                    tbuf[idx++] = (byte)0xff;
+                    tbuf[idx++] = 0xff;                       //ch1 Max current
+                    tbuf[idx++] = 0xff;
 
                     tbuf[idx++] = (byte)(value_DMXaddr >> 8); //DMX addr
                     tbuf[idx++] = (byte)value_DMXaddr;
@@ -1014,9 +1014,9 @@ namespace WindowsFormsApplication_AirSet
                     // The color field is a fixed 24 bytes. Longer encodings are cut at 24 bytes,
                     // and shorter ones are padded with zeros from the cleared array. For example,
                     // a 5-byte name fills bytes 3-7 of the block and bytes 8-26 are zero.
-                    int num = sb.Length;
-                    if (num > 24) { num = 24; }
-                    for (byte i = 0; i < num; i++)
+                    int copy_len = sb.Length;
+                    if (copy_len > 24) { copy_len = 24; }
+                    for (byte i = 0; i < copy_len; i++)
                     {
                         color[i] = sb[i];
                     }
@@ -1043,7 +1043,7 @@ namespace WindowsFormsApplication_AirSet
                         tbuf[28] = (byte)(MaximumStarts >> 0);
 
 
-                        tbuf[29] = (byte)(BuiltInBivolt >> 0);
+                        tbuf[29] = BuiltInBivolt;
 
 
                         tbuf[30] = 0x55;
@@ -1091,12 +1091,12 @@ namespace WindowsFormsApplication_AirSet
                     // truncate-or-zero-pad rule as the color. The field is split across two
                     // blocks: bytes 0-29 go to block 112 here and bytes 30-59 go to block 120 in
                     // step 17.
-                    string mfg_Color = this.frmD4i.Get_ID_String();
+                    string id_string = this.frmD4i.Get_ID_String();
 
                     byte[] sb = new byte[64];
                     try
                     {
-                        sb = System.Text.Encoding.Default.GetBytes(mfg_Color);
+                        sb = System.Text.Encoding.Default.GetBytes(id_string);
                     }
                     catch
                     {
@@ -1106,16 +1106,16 @@ namespace WindowsFormsApplication_AirSet
                         }
                     }
 
-                    byte[] color = new byte[60];
+                    byte[] id_bytes = new byte[60];
                     for (byte i = 0; i < 60; i++)
                     {
-                        color[i] = 0;
+                        id_bytes[i] = 0;
                     }
-                    int num = sb.Length;
-                    if (num > 60) { num = 60; }
-                    for (byte i = 0; i < num; i++)
+                    int copy_len = sb.Length;
+                    if (copy_len > 60) { copy_len = 60; }
+                    for (byte i = 0; i < copy_len; i++)
                     {
-                        color[i] = sb[i];
+                        id_bytes[i] = sb[i];
                     }
 
                     if (NFC_V1.ReadBlock(112))
@@ -1129,7 +1129,7 @@ namespace WindowsFormsApplication_AirSet
                         // makes block 120 all zeros before the marker.
                         for (byte i = 0; i < 30; i++)
                         {
-                            tbuf[i] = color[i];
+                            tbuf[i] = id_bytes[i];
                         }
                         tbuf[30] = 0x55;
                         tbuf[31] = CrcCheck.GetChecksum(tbuf, 0, 31);
@@ -1175,11 +1175,11 @@ namespace WindowsFormsApplication_AirSet
                 {
                     // Step 17 re-encodes the same ID string rather than keeping the array from
                     // step 16, so both halves come from the form value at the time each step runs.
-                    string mfg_Color = this.frmD4i.Get_ID_String();
+                    string id_string = this.frmD4i.Get_ID_String();
                     byte[] sb = new byte[64];
                     try
                     {
-                        sb = System.Text.Encoding.Default.GetBytes(mfg_Color);
+                        sb = System.Text.Encoding.Default.GetBytes(id_string);
                     }
                     catch
                     {
@@ -1189,16 +1189,16 @@ namespace WindowsFormsApplication_AirSet
                         }
                     }
 
-                    byte[] color = new byte[60];
+                    byte[] id_bytes = new byte[60];
                     for (byte i = 0; i < 60; i++)
                     {
-                        color[i] = 0;
+                        id_bytes[i] = 0;
                     }
-                    int num = sb.Length;
-                    if (num > 60) { num = 60; }
-                    for (byte i = 0; i < num; i++)
+                    int copy_len = sb.Length;
+                    if (copy_len > 60) { copy_len = 60; }
+                    for (byte i = 0; i < copy_len; i++)
                     {
-                        color[i] = sb[i];
+                        id_bytes[i] = sb[i];
                     }
                     if (NFC_V1.ReadBlock(120))
                     {
@@ -1210,7 +1210,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             // Copies the second half of the 60-byte field, offsets 30-59, into
                             // bytes 0-29 of block 120.
-                            tbuf[i] = color[i + 30];
+                            tbuf[i] = id_bytes[i + 30];
                         }
                         tbuf[30] = 0x55;
                         tbuf[31] = CrcCheck.GetChecksum(tbuf, 0, 31);
