@@ -122,7 +122,7 @@ namespace WindowsFormsApplication_AirSet
                 UInt16 outH = frmHome.GetIoutSet();
                 UInt16 addH = frmDMX.Get_ShortAddr();
                 byte midNTH = frmTmr.GetMidNight();
-                byte ch_ctrl;
+                byte tbufidx;
                 byte mode03H = frmHome.GetDimModeNFC();
                 // Mode 11 stands for timer dimming. In that case the byte written is the timer
                 // form's own mode, and the curve is loaded into the TsDimLev, TsDimTim and
@@ -157,57 +157,57 @@ namespace WindowsFormsApplication_AirSet
                 // every byte up to offset 30.
                 for (byte i = 0; i < tbuf.Length; i++)
                     tbuf[i] = 0xFF;
-                ch_ctrl = 0;
+                tbufidx = 0;
                 // The layout depends on whether the DMX button is visible. With DMX, bytes 0 to 5
                 // are the current, the mode, a fixed 0xFF and the DMX short address, and the curve
                 // is not written.
                 if (tBtn_DMX.Visible)
                 {
-                    tbuf[ch_ctrl++] = (byte)(outH >> 8);
-                    tbuf[ch_ctrl++] = (byte)outH;
-                    tbuf[ch_ctrl++] = mode03H;
-                    tbuf[ch_ctrl++] = 0xFF;
-                    tbuf[ch_ctrl++] = (byte)(addH >> 8);
-                    tbuf[ch_ctrl++] = (byte)addH;
+                    tbuf[tbufidx++] = (byte)(outH >> 8);
+                    tbuf[tbufidx++] = (byte)outH;
+                    tbuf[tbufidx++] = mode03H;
+                    tbuf[tbufidx++] = 0xFF;
+                    tbuf[tbufidx++] = (byte)(addH >> 8);
+                    tbuf[tbufidx++] = (byte)addH;
                 }
                 else
                 {
                     // Without DMX, bytes 4 to 23 hold five level/time pairs, each value
                     // big-endian. Level 5 at 24 to 25 has no time after it, and the slew rate
                     // follows at 26 to 27. Each value is cut to 16 bits by the shifts and casts.
-                    tbuf[ch_ctrl++] = (byte)(outH >> 8);
-                    tbuf[ch_ctrl++] = (byte)outH;
-                    tbuf[ch_ctrl++] = mode03H;
-                    tbuf[ch_ctrl++] = 0xFF;
-                    tbuf[ch_ctrl++] = (byte)(TsDimLev[0] >> 8);
-                    tbuf[ch_ctrl++] = (byte)TsDimLev[0];
-                    tbuf[ch_ctrl++] = (byte)(TsDimTim[0] >> 8);
-                    tbuf[ch_ctrl++] = (byte)TsDimTim[0];
-                    tbuf[ch_ctrl++] = (byte)(TsDimLev[1] >> 8);
-                    tbuf[ch_ctrl++] = (byte)TsDimLev[1];
-                    tbuf[ch_ctrl++] = (byte)(TsDimTim[1] >> 8);
-                    tbuf[ch_ctrl++] = (byte)TsDimTim[1];
-                    tbuf[ch_ctrl++] = (byte)(TsDimLev[2] >> 8);
-                    tbuf[ch_ctrl++] = (byte)TsDimLev[2];
-                    tbuf[ch_ctrl++] = (byte)(TsDimTim[2] >> 8);
-                    tbuf[ch_ctrl++] = (byte)TsDimTim[2];
-                    tbuf[ch_ctrl++] = (byte)(TsDimLev[3] >> 8);
-                    tbuf[ch_ctrl++] = (byte)TsDimLev[3];
-                    tbuf[ch_ctrl++] = (byte)(TsDimTim[3] >> 8);
-                    tbuf[ch_ctrl++] = (byte)TsDimTim[3];
-                    tbuf[ch_ctrl++] = (byte)(TsDimLev[4] >> 8);
-                    tbuf[ch_ctrl++] = (byte)TsDimLev[4];
-                    tbuf[ch_ctrl++] = (byte)(TsDimTim[4] >> 8);
-                    tbuf[ch_ctrl++] = (byte)TsDimTim[4];
-                    tbuf[ch_ctrl++] = (byte)(TsDimLev[5] >> 8);
-                    tbuf[ch_ctrl++] = (byte)TsDimLev[5];
-                    tbuf[ch_ctrl++] = (byte)(TsSlewRate >> 8);
-                    tbuf[ch_ctrl++] = (byte)TsSlewRate;
+                    tbuf[tbufidx++] = (byte)(outH >> 8);
+                    tbuf[tbufidx++] = (byte)outH;
+                    tbuf[tbufidx++] = mode03H;
+                    tbuf[tbufidx++] = 0xFF;
+                    tbuf[tbufidx++] = (byte)(TsDimLev[0] >> 8);
+                    tbuf[tbufidx++] = (byte)TsDimLev[0];
+                    tbuf[tbufidx++] = (byte)(TsDimTim[0] >> 8);
+                    tbuf[tbufidx++] = (byte)TsDimTim[0];
+                    tbuf[tbufidx++] = (byte)(TsDimLev[1] >> 8);
+                    tbuf[tbufidx++] = (byte)TsDimLev[1];
+                    tbuf[tbufidx++] = (byte)(TsDimTim[1] >> 8);
+                    tbuf[tbufidx++] = (byte)TsDimTim[1];
+                    tbuf[tbufidx++] = (byte)(TsDimLev[2] >> 8);
+                    tbuf[tbufidx++] = (byte)TsDimLev[2];
+                    tbuf[tbufidx++] = (byte)(TsDimTim[2] >> 8);
+                    tbuf[tbufidx++] = (byte)TsDimTim[2];
+                    tbuf[tbufidx++] = (byte)(TsDimLev[3] >> 8);
+                    tbuf[tbufidx++] = (byte)TsDimLev[3];
+                    tbuf[tbufidx++] = (byte)(TsDimTim[3] >> 8);
+                    tbuf[tbufidx++] = (byte)TsDimTim[3];
+                    tbuf[tbufidx++] = (byte)(TsDimLev[4] >> 8);
+                    tbuf[tbufidx++] = (byte)TsDimLev[4];
+                    tbuf[tbufidx++] = (byte)(TsDimTim[4] >> 8);
+                    tbuf[tbufidx++] = (byte)TsDimTim[4];
+                    tbuf[tbufidx++] = (byte)(TsDimLev[5] >> 8);
+                    tbuf[tbufidx++] = (byte)TsDimLev[5];
+                    tbuf[tbufidx++] = (byte)(TsSlewRate >> 8);
+                    tbuf[tbufidx++] = (byte)TsSlewRate;
                     // Only timer mode 15 adds the midnight byte, at offset 28; otherwise that byte
                     // stays 0xFF.
                     if (mode03H == 15)
                     {
-                        tbuf[ch_ctrl++] = midNTH;
+                        tbuf[tbufidx++] = midNTH;
                     }
                 }
                 // The checksum always covers bytes 0 to 30 and sits in byte 31, so any layout
@@ -285,35 +285,35 @@ namespace WindowsFormsApplication_AirSet
                     ch0_otp_l2_xmt_pt = ch0_otp_NTC_r0;
                     ch0_otp_nd_dim_dc = ch0_otp_dim_temp;
                 }
-                byte ch_ctrl;
+                byte tbufidx;
                 // The layout is eight big-endian 16-bit values in bytes 0 to 15, followed by the
                 // derating duty byte at 16 and the temperature byte at 17.
                 for (byte i = 0; i < tbuf.Length; i++)
                     tbuf[i] = 0xFF;
-                ch_ctrl = 0;
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_l_dim_pt >> 8);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_l_dim_pt);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_l_xmt_pt >> 8);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_l_xmt_pt);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_NTC_pt >> 8);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_NTC_pt);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_l2_dim_pt >> 8);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_l2_dim_pt);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_l2_xmt_pt >> 8);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_l2_xmt_pt);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_NTC2_pt >> 8);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_NTC2_pt);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_NTC_r0 >> 8);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_NTC_r0);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_NTC2_r0 >> 8);
-                tbuf[ch_ctrl++] = (byte)(ch0_otp_NTC2_r0);
-                tbuf[ch_ctrl++] = ch0_otp_nd_dim_dc;
-                tbuf[ch_ctrl++] = ch0_otp_dim_temp;
+                tbufidx = 0;
+                tbuf[tbufidx++] = (byte)(ch0_otp_l_dim_pt >> 8);
+                tbuf[tbufidx++] = (byte)(ch0_otp_l_dim_pt);
+                tbuf[tbufidx++] = (byte)(ch0_otp_l_xmt_pt >> 8);
+                tbuf[tbufidx++] = (byte)(ch0_otp_l_xmt_pt);
+                tbuf[tbufidx++] = (byte)(ch0_otp_NTC_pt >> 8);
+                tbuf[tbufidx++] = (byte)(ch0_otp_NTC_pt);
+                tbuf[tbufidx++] = (byte)(ch0_otp_l2_dim_pt >> 8);
+                tbuf[tbufidx++] = (byte)(ch0_otp_l2_dim_pt);
+                tbuf[tbufidx++] = (byte)(ch0_otp_l2_xmt_pt >> 8);
+                tbuf[tbufidx++] = (byte)(ch0_otp_l2_xmt_pt);
+                tbuf[tbufidx++] = (byte)(ch0_otp_NTC2_pt >> 8);
+                tbuf[tbufidx++] = (byte)(ch0_otp_NTC2_pt);
+                tbuf[tbufidx++] = (byte)(ch0_otp_NTC_r0 >> 8);
+                tbuf[tbufidx++] = (byte)(ch0_otp_NTC_r0);
+                tbuf[tbufidx++] = (byte)(ch0_otp_NTC2_r0 >> 8);
+                tbuf[tbufidx++] = (byte)(ch0_otp_NTC2_r0);
+                tbuf[tbufidx++] = ch0_otp_nd_dim_dc;
+                tbuf[tbufidx++] = ch0_otp_dim_temp;
                 // Byte 18 is set to 0xE0 only when derating is enabled; when it is disabled that
                 // byte stays 0xFF.
                 if (ch0_otp_ena)
                 {
-                    tbuf[ch_ctrl++] = 0xE0;
+                    tbuf[tbufidx++] = 0xE0;
                 }
 
                 tbuf[31] = CrcCheck.GetChecksum(tbuf, 0, 31);
@@ -526,9 +526,9 @@ namespace WindowsFormsApplication_AirSet
                     // Byte 3 is the byte-wise sum of bytes 0 to 2, wrapping at 256. With a reset
                     // and a time of 12 the block is 00 00 0C 0C. Without a reset it is FF FF 0C
                     // 0A, because 255 + 255 + 12 = 522, and 522 mod 256 = 10.
-                    tbuf[3] = (byte)(tbuf[0]);
-                    tbuf[3] += (byte)(tbuf[1]);
-                    tbuf[3] += (byte)(tbuf[2]);
+                    tbuf[3] = tbuf[0];
+                    tbuf[3] += tbuf[1];
+                    tbuf[3] += tbuf[2];
                     en = true;
                 }
                 if (en)
@@ -584,10 +584,10 @@ namespace WindowsFormsApplication_AirSet
                     tbuf[11] = (byte)(vl64_ptn >> 16);
                     tbuf[12] = (byte)(vl64_ptn >> 8);
                     tbuf[13] = (byte)(vl64_ptn);
-                    tbuf[14] = (byte)(vl8_rlife);
-                    tbuf[15] = (byte)(vl8_rtemp);
-                    tbuf[16] = (byte)(vl8_yy);
-                    tbuf[17] = (byte)(vl8_ww);
+                    tbuf[14] = vl8_rlife;
+                    tbuf[15] = vl8_rtemp;
+                    tbuf[16] = vl8_yy;
+                    tbuf[17] = vl8_ww;
                     tbuf[18] = (byte)(vl16_pwr_inp >> 8);
                     tbuf[19] = (byte)(vl16_pwr_inp);
                     tbuf[20] = (byte)(vl16_pwr_min >> 8);
@@ -601,7 +601,7 @@ namespace WindowsFormsApplication_AirSet
                     tbuf[26] = (byte)(vl32_out >> 16);
                     tbuf[27] = (byte)(vl32_out >> 8);
                     tbuf[28] = (byte)(vl32_out);
-                    tbuf[29] = (byte)vl8_cri;
+                    tbuf[29] = vl8_cri;
                     tbuf[30] = 0x55;
                     tbuf[31] = CrcCheck.GetChecksum(tbuf, 0, 31);
 
@@ -645,7 +645,7 @@ namespace WindowsFormsApplication_AirSet
                 {
                     // Step 17 builds the second D4i page: CCT, a type byte, a 24-byte colour text,
                     // rated starts and the BPS state, for blocks 104 to 111.
-                    string vl37_color = frmD4i.Get_Color();
+                    string vl8s_color = frmD4i.Get_Color();
                     UInt16 vl16_cct = frmD4i.Get_CCT();
                     UInt16 vl16_rstart = frmD4i.Get_Rated_Starts();
                     byte vl8_distyp = frmD4i.Get_DisTyp();
@@ -658,7 +658,7 @@ namespace WindowsFormsApplication_AirSet
                     // is encoded with the system's default ANSI code page.
                     try
                     {
-                        vl8_temp = System.Text.Encoding.Default.GetBytes(vl37_color);
+                        vl8_temp = Encoding.Default.GetBytes(vl8s_color);
                     }
                     catch
                     {
@@ -678,7 +678,7 @@ namespace WindowsFormsApplication_AirSet
                         tbuf[i] = 0xFF;
                     tbuf[0] = (byte)(vl16_cct >> 8);
                     tbuf[1] = (byte)(vl16_cct);
-                    tbuf[2] = (byte)vl8_distyp;
+                    tbuf[2] = vl8_distyp;
                     for (byte i = 0; i < 24; i++)
                         tbuf[3 + i] = vl8_temp2[i];
                     tbuf[27] = (byte)(vl16_rstart >> 8);
@@ -730,7 +730,7 @@ namespace WindowsFormsApplication_AirSet
 
                     try
                     {
-                        vl8_temp = System.Text.Encoding.Default.GetBytes(vl8s_idstr);
+                        vl8_temp = Encoding.Default.GetBytes(vl8s_idstr);
                     }
                     catch
                     {
@@ -797,7 +797,7 @@ namespace WindowsFormsApplication_AirSet
 
                     try
                     {
-                        vl8_temp = System.Text.Encoding.Default.GetBytes(vl8s_idstr);
+                        vl8_temp = Encoding.Default.GetBytes(vl8s_idstr);
                     }
                     catch
                     {

@@ -5,6 +5,7 @@ using System.IO.Ports;
 using System.Threading;
 using System.Media;
 using System.Drawing;
+using lormeZa_Driver.Uti.CmdLib;
 
 namespace WindowsFormsApplication_AirSet
 {
@@ -85,7 +86,7 @@ namespace WindowsFormsApplication_AirSet
                         frmHome.SetDrvModel(drv_model);
                         if (drv_model.Contains("TYK") == true)
                         {
-                            mult_drv_type = 2;
+                            mult_drv_type = (byte)driver_type.driver_type_uC_brightness;
                             frmHome.SetIdxGUI(mult_drv_type);
                             tBtn_OTP.Visible = true;
                             if (drv_model.Contains("GRC") == true)
@@ -256,28 +257,28 @@ namespace WindowsFormsApplication_AirSet
                 {
                     if (CrcCheck.GetChecksum(NFC_V2.ReadBuffer, 0, 32) == 0)
                     {
-                        UInt16 imax, imin;
-                        Byte tempmax, otpena;
+                        UInt16 temp_sdown, temp_start;
+                        Byte temp_cur_per, otpena;
 
-                        imin = 1600;
-                        imax = 1600;
-                        tempmax = 100;
+                        temp_start = 1600;
+                        temp_sdown = 1600;
+                        temp_cur_per = 100;
                         otpena = 0;
-                        imin = (UInt16)((((UInt16)(NFC_V2.ReadBuffer[0x4] << 8)) + NFC_V2.ReadBuffer[0x5]) / 10);
-                        imax = (UInt16)((((UInt16)(NFC_V2.ReadBuffer[0x6] << 8)) + NFC_V2.ReadBuffer[0x7]) / 10);
-                        tempmax = NFC_V2.ReadBuffer[0x11];
+                        temp_start = (UInt16)(((NFC_V2.ReadBuffer[0x4] << 8) + NFC_V2.ReadBuffer[0x5]) / 10);
+                        temp_sdown = (UInt16)(((NFC_V2.ReadBuffer[0x6] << 8) + NFC_V2.ReadBuffer[0x7]) / 10);
+                        temp_cur_per = NFC_V2.ReadBuffer[0x11];
                         otpena = NFC_V2.ReadBuffer[0x12];
-                        if (imax > 1600) imax = 1600;
-                        if (imin > 1600) imin = 1600;
-                        if (imax < 1) imax = 1;
-                        if (imin < 1) imin = 1;
-                        if (imin > imax) imin = imax;
-                        if (tempmax > 99) tempmax = 100;
-                        if (tempmax < 1) tempmax = 100;
+                        if (temp_sdown > 1600) temp_sdown = 1600;
+                        if (temp_start > 1600) temp_start = 1600;
+                        if (temp_sdown < 1) temp_sdown = 1;
+                        if (temp_start < 1) temp_start = 1;
+                        if (temp_start > temp_sdown) temp_start = temp_sdown;
+                        if (temp_cur_per > 99) temp_cur_per = 100;
+                        if (temp_cur_per < 1) temp_cur_per = 100;
                         frmOTP.SetNTCena(otpena);
                         if (otpena < 0xff)
                         {
-                            frmOTP.Reset_Config(imax, imin, tempmax);
+                            frmOTP.Reset_Config(temp_sdown, temp_start, temp_cur_per);
                         }
                         update_status_lab(str_Reading + "40%");
                     }
@@ -327,7 +328,7 @@ namespace WindowsFormsApplication_AirSet
                                 dimtim = NFC_V2.ReadBuffer[(i * 4) + 2];
                                 dimtim <<= 8;
                                 dimtim += NFC_V2.ReadBuffer[(i * 4) + 3];
-                                CLO_DimLev[i] = (decimal)dimlev;
+                                CLO_DimLev[i] = dimlev;
                                 CLO_DimTim[i] = dimtim;
                             }
                         }
@@ -365,7 +366,7 @@ namespace WindowsFormsApplication_AirSet
                                 dimtim = NFC_V2.ReadBuffer[(i * 4) + 2];
                                 dimtim <<= 8;
                                 dimtim += NFC_V2.ReadBuffer[(i * 4) + 3];
-                                CLO_DimLev[i + 7] = (decimal)dimlev;
+                                CLO_DimLev[i + 7] = dimlev;
                                 CLO_DimTim[i + 7] = dimtim;
                             }
                        }
@@ -429,11 +430,11 @@ namespace WindowsFormsApplication_AirSet
                     byte FwRevMinor = NFC_V2.ReadBuffer[1];
                     if (FwRevMajor == 0xFF)
                     {
-                        FwRevMajor = (byte)(1);
+                        FwRevMajor = 1;
                     }
                     if (FwRevMinor == 0xFF)
                     {
-                        FwRevMinor = (byte)(0);
+                        FwRevMinor = 0;
                     }
                     frmHome.SetFwRevision(FwRevMajor.ToString() + "." + FwRevMinor.ToString());
                     if ((NFC_V2.ReadBuffer[4] == 0) && (NFC_V2.ReadBuffer[5] == 0) &&
@@ -539,7 +540,7 @@ namespace WindowsFormsApplication_AirSet
                     byte StartingBlock2;
                     StartingBlock2 = 0x48;
                     NFC_V2.Read_NFC_blocks(StartingBlock2, 0x08);
-                    tmr_nfc_v2_read.Interval = 200;
+                    tmr_nfc_v2_read.Interval = nfv_v2_set_read_dly_ms;
                 }
                 else
                 {
@@ -585,7 +586,7 @@ namespace WindowsFormsApplication_AirSet
                     byte StartingBlock2;
                     StartingBlock2 = 0x58;
                     NFC_V2.Read_NFC_blocks(StartingBlock2, 0x08);
-                    tmr_nfc_v2_read.Interval = 200;
+                    tmr_nfc_v2_read.Interval = nfv_v2_set_read_dly_ms;
                 }
                 else
                 {
@@ -680,7 +681,7 @@ namespace WindowsFormsApplication_AirSet
                     byte StartingBlock2;
                     StartingBlock2 = 0x68;
                     NFC_V2.Read_NFC_blocks(StartingBlock2, 0x08);
-                    tmr_nfc_v2_read.Interval = 200;
+                    tmr_nfc_v2_read.Interval = nfv_v2_set_read_dly_ms;
                 }
                 else
                 {
@@ -729,13 +730,13 @@ namespace WindowsFormsApplication_AirSet
                                 Starts <<= 8;
                                 Starts |= NFC_V2.ReadBuffer[i];
                             }
-                            byte EndOfFile = NFC_V2.ReadBuffer[29];
+                            byte BPS_Sta = NFC_V2.ReadBuffer[29];
 
                             frmD4i.Show_CCT(u16Temp);
                             frmD4i.Show_DisTyp(u8temp);
                             frmD4i.Show_Color(Color);
                             frmD4i.Show_Rated_Starts(Starts);
-                            frmD4i.Show_BPS_Sta(EndOfFile);
+                            frmD4i.Show_BPS_Sta(BPS_Sta);
                             update_status_lab(str_Reading + "85%");
                         }
                     }
@@ -751,7 +752,7 @@ namespace WindowsFormsApplication_AirSet
                     byte StartingBlock2;
                     StartingBlock2 = 0x70;
                     NFC_V2.Read_NFC_blocks(StartingBlock2, 0x08);
-                    tmr_nfc_v2_read.Interval = 200;
+                    tmr_nfc_v2_read.Interval = nfv_v2_set_read_dly_ms;
                 }
                 else
                 {
@@ -793,7 +794,7 @@ namespace WindowsFormsApplication_AirSet
                     byte StartingBlock2;
                     StartingBlock2 = 0x78;
                     NFC_V2.Read_NFC_blocks(StartingBlock2, 0x08);
-                    tmr_nfc_v2_read.Interval = 200;
+                    tmr_nfc_v2_read.Interval = nfv_v2_set_read_dly_ms;
                 }
                 else
                 {

@@ -16,6 +16,7 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using System.Drawing.Printing;
 using System.Text;
+using lormeZa_Driver.Uti.CmdLib;
 
 namespace WindowsFormsApplication_AirSet
 {
@@ -59,7 +60,7 @@ namespace WindowsFormsApplication_AirSet
 				NFC_V2.Read_NFC_blocks(nfc_tag_addr, 1); // Read block 96 [HW Rev]
 				update_status_lab(str_Writing);
 				bStatus_NFC_Write_In_Process++;
-				tmr_nfc_v2_write.Interval = 200;
+				tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				tmr_nfc_v2_write.Start();
 			} else if(2 == bStatus_NFC_Write_In_Process) {		// Check HW Rev
 				// HW_Rev_Read stays 0 when the read fails or when either of the first two bytes is
@@ -81,7 +82,7 @@ namespace WindowsFormsApplication_AirSet
 				byte nfc_tag_addr = 0x00;
 				NFC_V2.Read_NFC_blocks(nfc_tag_addr, 8); // Read block 0-7
 				bStatus_NFC_Write_In_Process++;
-				tmr_nfc_v2_write.Interval = 200;
+				tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				tmr_nfc_v2_write.Start();
 			} else if(4 == bStatus_NFC_Write_In_Process) { // Check driver name
 				bool bProcForward = false;
@@ -102,7 +103,7 @@ namespace WindowsFormsApplication_AirSet
 						// and TYKQ tests are independent, so a name containing both ends with sub
 						// state 3.
 						if(drvModel.Contains("TYK") == true) {	// "TYK_15V_7CH_D4i_SVPOTT2"
-							mult_drv_type = 2;
+							mult_drv_type = (byte)driver_type.driver_type_uC_brightness;
 							frmHome.SetIdxGUI(mult_drv_type);
 							tBtn_OTP.Visible = true;
 							if(drvModel.Contains("GRC") == true) {	// "TYK_15V_7CH_GRC_D4i_SVPOTT2"
@@ -148,7 +149,7 @@ namespace WindowsFormsApplication_AirSet
 				// SetSubIoutRang.
 				byte nfc_tag_addr = 0x10;
 				NFC_V2.Read_NFC_blocks(nfc_tag_addr, 8); // Read block 16-23
-				tmr_nfc_v2_write.Interval = 200;
+				tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				bStatus_NFC_Write_In_Process++;
 				tmr_nfc_v2_write.Start();
 			} else if(6 == bStatus_NFC_Write_In_Process) { // Check output current
@@ -211,7 +212,7 @@ namespace WindowsFormsApplication_AirSet
 				byte nfc_tag_addr = 0x20;
 				NFC_V2.Read_NFC_blocks(nfc_tag_addr, 8); // Read block 32-39
 				bStatus_NFC_Write_In_Process++;
-				tmr_nfc_v2_write.Interval = 200;
+				tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				tmr_nfc_v2_write.Start();
 			} else if(8 == bStatus_NFC_Write_In_Process) { // Check DMX setting
 				ushort ch1Cur = frmHome.GetSubIoutSet(mult_drv_type, 1);
@@ -283,7 +284,7 @@ namespace WindowsFormsApplication_AirSet
 					if(bWritePass) {
 						NFC_V2.Write_NFC_blocks(32, 8, tbuf);
 						write_operation = true;
-						tmr_nfc_v2_write.Interval = 200;
+						tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 					} else {
 						bProcForward = true;
 					}
@@ -301,7 +302,7 @@ namespace WindowsFormsApplication_AirSet
 				byte nfc_tag_addr = 0x28;
 				NFC_V2.Read_NFC_blocks(nfc_tag_addr, 8); // Read block 40-47
 				bStatus_NFC_Write_In_Process++;
-				tmr_nfc_v2_write.Interval = 200;
+				tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				tmr_nfc_v2_write.Start();
 			} else if(10 == bStatus_NFC_Write_In_Process) { // NTC setting
 				// When GetNTCena returns 0xFF, the config is skipped and every value stays 0xFFFF
@@ -382,7 +383,7 @@ namespace WindowsFormsApplication_AirSet
 					if(bWritePass) {
 						NFC_V2.Write_NFC_blocks(40, 8, tbuf);
 						write_operation = true;
-						tmr_nfc_v2_write.Interval = 200;
+						tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 					} else {
 						bProcForward = true;
 					}
@@ -400,7 +401,7 @@ namespace WindowsFormsApplication_AirSet
 				byte nfc_tag_addr = 0x30;
 				NFC_V2.Read_NFC_blocks(nfc_tag_addr, 8); // Read block 48-55
 				bStatus_NFC_Write_In_Process++;
-				tmr_nfc_v2_write.Interval = 200;
+				tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				tmr_nfc_v2_write.Start();
 			} else if(12 == bStatus_NFC_Write_In_Process) { // Check CLO setting 1
 				// The conversion works in place on the CLO_DimLev and CLO_DimTim fields, and step
@@ -453,7 +454,7 @@ namespace WindowsFormsApplication_AirSet
 					if(bWritePass) {
 						NFC_V2.Write_NFC_blocks(48, 8, tbuf);
 						write_operation = true;
-						tmr_nfc_v2_write.Interval = 200;
+						tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 					} else {
 						bProcForward = true;
 					}
@@ -471,7 +472,7 @@ namespace WindowsFormsApplication_AirSet
 				byte nfc_tag_addr = 0x38;
 				NFC_V2.Read_NFC_blocks(nfc_tag_addr, 8); // Read block 56-63
 				bStatus_NFC_Write_In_Process++;
-				tmr_nfc_v2_write.Interval = 200;
+				tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				tmr_nfc_v2_write.Start();
 			} else if(14 == bStatus_NFC_Write_In_Process) { // Check CLO setting 2
 				bool bProcForward = false;
@@ -495,7 +496,7 @@ namespace WindowsFormsApplication_AirSet
 					if(bWritePass) {
 						NFC_V2.Write_NFC_blocks(56, 8, tbuf);
 						write_operation = true;
-						tmr_nfc_v2_write.Interval = 200;
+						tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 					} else {
 						bProcForward = true;
 					}
@@ -514,7 +515,7 @@ namespace WindowsFormsApplication_AirSet
 				byte nfc_tag_addr = 0x61;
 				NFC_V2.Read_NFC_blocks(nfc_tag_addr, 8); // Read block 97-104
 				bStatus_NFC_Write_In_Process++;
-				tmr_nfc_v2_write.Interval = 200;
+				tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				tmr_nfc_v2_write.Start();
 			} else if(16 == bStatus_NFC_Write_In_Process) { // Check Power on x hours
 				bool bProcForward = false;
@@ -560,7 +561,7 @@ namespace WindowsFormsApplication_AirSet
 					if(bWritePass) {
 						NFC_V2.Write_NFC_blocks(97, 3, tbuf);
 						write_operation = true;
-						tmr_nfc_v2_write.Interval = 200;
+						tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 					} else {
 						bProcForward = true;
 					}
@@ -580,7 +581,7 @@ namespace WindowsFormsApplication_AirSet
 				if(tBtn_DAL.Visible == true) {
 					byte nfc_tag_addr = 72;
 					NFC_V2.Read_NFC_blocks(nfc_tag_addr, 8); // Read block 72-79
-					tmr_nfc_v2_write.Interval = 200;
+					tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				} else {
 					tmr_nfc_v2_write.Interval = 10;
 				}
@@ -621,7 +622,7 @@ namespace WindowsFormsApplication_AirSet
 						if(bWritePass) {
 							NFC_V2.Write_NFC_blocks(72, 8, tbuf);
 							write_operation = true;
-							tmr_nfc_v2_write.Interval = 200;
+							tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 						} else {
 							bProcForward = true;
 						}
@@ -643,7 +644,7 @@ namespace WindowsFormsApplication_AirSet
 				if(tBtn_D4i.Visible == true) {
 					byte nfc_tag_addr = 88;
 					NFC_V2.Read_NFC_blocks(nfc_tag_addr, 8); // Read block 88-95
-					tmr_nfc_v2_write.Interval = 200;
+					tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				} else {
 					tmr_nfc_v2_write.Interval = 10;
 				}
@@ -715,7 +716,7 @@ namespace WindowsFormsApplication_AirSet
 						if(bWritePass) {
 							NFC_V2.Write_NFC_blocks(88, 8, tbuf);
 							write_operation = true;
-							tmr_nfc_v2_write.Interval = 200;
+							tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 						} else {
 							bProcForward = true;
 						}
@@ -735,7 +736,7 @@ namespace WindowsFormsApplication_AirSet
 				if(tBtn_D4i.Visible == true) {
 					byte nfc_tag_addr = 104;
 					NFC_V2.Read_NFC_blocks(nfc_tag_addr, 8); // Read block 104-111
-					tmr_nfc_v2_write.Interval = 200;
+					tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				} else {
 					tmr_nfc_v2_write.Interval = 10;
 				}
@@ -794,7 +795,7 @@ namespace WindowsFormsApplication_AirSet
 						if(bWritePass) {
 							NFC_V2.Write_NFC_blocks(104, 8, tbuf);
 							write_operation = true;
-							tmr_nfc_v2_write.Interval = 200;
+							tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 						} else {
 							bProcForward = true;
 						}
@@ -814,7 +815,7 @@ namespace WindowsFormsApplication_AirSet
 				if(tBtn_D4i.Visible == true) {
 					byte nfc_tag_addr = 112;
 					NFC_V2.Read_NFC_blocks(nfc_tag_addr, 8); // Read block 112-119
-					tmr_nfc_v2_write.Interval = 200;
+					tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				} else {
 					tmr_nfc_v2_write.Interval = 10;
 				}
@@ -858,7 +859,7 @@ namespace WindowsFormsApplication_AirSet
 						if(bWritePass) {
 							NFC_V2.Write_NFC_blocks(112, 8, tbuf);
 							write_operation = true;
-							tmr_nfc_v2_write.Interval = 200;
+							tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 						} else {
 							bProcForward = true;
 						}
@@ -878,7 +879,7 @@ namespace WindowsFormsApplication_AirSet
 				if(tBtn_D4i.Visible == true) {
 					byte nfc_tag_addr = 120;
 					NFC_V2.Read_NFC_blocks(nfc_tag_addr, 8); // Read block 120-127
-					tmr_nfc_v2_write.Interval = 200;
+					tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 				} else {
 					tmr_nfc_v2_write.Interval = 10;
 				}
@@ -922,7 +923,7 @@ namespace WindowsFormsApplication_AirSet
 						if(bWritePass) {
 							NFC_V2.Write_NFC_blocks(120, 8, tbuf);
 							write_operation = true;
-							tmr_nfc_v2_write.Interval = 200;
+							tmr_nfc_v2_write.Interval = nfv_v2_set_read_dly_ms;
 						} else {
 							bProcForward = true;
 						}
