@@ -12,6 +12,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using lormeZa_Driver.Uti.CmdLib;
 
 using System.Globalization;          // 16진수
 using System.Text.RegularExpressions;   // n진수
@@ -115,15 +116,15 @@ namespace WindowsFormsApplication_AirSet
                     }
                     // An 0xFF byte is shown as 1 in the first position and as 0 in the second, so
                     // FF FF displays as "1.0", while bytes 3 and 7 display as "3.7".
-                    if ((Firm_L == 0xFF))
+                    if (Firm_L == 0xFF)
                     {
                         Firm_L = 1;
                     }
-                    if ((Firm_H == 0xFF))
+                    if (Firm_H == 0xFF)
                     {
                         Firm_H = 0;
                     }
-                    frmHome.SetFwRevision("" + Firm_L.ToString() + "." + Firm_H.ToString());
+                    frmHome.SetFwRevision(Firm_L.ToString() + "." + Firm_H.ToString());
                 }
                 else
                 {
@@ -150,7 +151,7 @@ namespace WindowsFormsApplication_AirSet
                         // current and fail-level setters below also receive.
                         if (true == ID_String.Contains("TYK"))
                         {
-                            mult_drv_type = 2;
+                            mult_drv_type = (byte)driver_type.driver_type_uC_brightness;
                             frmHome.SetIdxGUI(mult_drv_type);
                             tBtn_OTP.Visible = true;
 
@@ -393,8 +394,8 @@ namespace WindowsFormsApplication_AirSet
                             {
                                 // The level is stored as the raw word for now and is converted to
                                 // percent only after both blocks are in.
-                                CLO_DimLev[DimLevCnt] = (decimal)NFC_CPR30.ReadWordFromBuf((byte)(DimLevCnt * 4));
-                                CLO_DimTim[DimLevCnt] = (ushort)NFC_CPR30.ReadWordFromBuf((byte)(DimLevCnt * 4 + 2));
+                                CLO_DimLev[DimLevCnt] = NFC_CPR30.ReadWordFromBuf((byte)(DimLevCnt * 4));
+                                CLO_DimTim[DimLevCnt] = NFC_CPR30.ReadWordFromBuf((byte)(DimLevCnt * 4 + 2));
                             }
                         }
                     }
@@ -415,8 +416,8 @@ namespace WindowsFormsApplication_AirSet
                         {
                             for (byte DimLevCnt = 0; DimLevCnt < 7; DimLevCnt++)
                             {
-                                CLO_DimLev[DimLevCnt + 7] = (decimal)NFC_CPR30.ReadWordFromBuf((byte)(DimLevCnt * 4));
-                                CLO_DimTim[DimLevCnt + 7] = (ushort)NFC_CPR30.ReadWordFromBuf((byte)(DimLevCnt * 4 + 2));
+                                CLO_DimLev[DimLevCnt + 7] = NFC_CPR30.ReadWordFromBuf((byte)(DimLevCnt * 4));
+                                CLO_DimTim[DimLevCnt + 7] = NFC_CPR30.ReadWordFromBuf((byte)(DimLevCnt * 4 + 2));
 
                             }
                         }
@@ -438,21 +439,21 @@ namespace WindowsFormsApplication_AirSet
                 {
                     for (byte cnt = 0; cnt < 14; cnt++)
                     {
-                        double DD;
-                        DD = (double)CLO_DimLev[cnt];
-                        DD *= 100;
-                        DD /= 1024;
-                        double StM;
-                        StM = DD - System.Math.Truncate(DD);
-                        if (0.5 < StM)
+                        double DimLevPercent;
+                        DimLevPercent = (double)CLO_DimLev[cnt];
+                        DimLevPercent *= 100;
+                        DimLevPercent /= 1024;
+                        double Fraction;
+                        Fraction = DimLevPercent - System.Math.Truncate(DimLevPercent);
+                        if (0.5 < Fraction)
                         {
-                            DD = System.Math.Truncate(DD) + 1;
+                            DimLevPercent = System.Math.Truncate(DimLevPercent) + 1;
                         }
-                        else if ((0.5 != StM) && (0 != StM))
+                        else if ((0.5 != Fraction) && (0 != Fraction))
                         {
-                            DD = System.Math.Truncate(DD) + 0.5;
+                            DimLevPercent = System.Math.Truncate(DimLevPercent) + 0.5;
                         }
-                        CLO_DimLev[cnt] = (decimal)DD;
+                        CLO_DimLev[cnt] = (decimal)DimLevPercent;
                     }
 
                     // Times from entry 1 onward are divided by 1000, so 5000 becomes 5, while
@@ -523,7 +524,7 @@ namespace WindowsFormsApplication_AirSet
                     && (0xFF == NFC_CPR30.ReadByteFromBuf(5))
                     && (NFC_CPR30.ReadByteFromBuf(6) == NFC_CPR30.ReadByteFromBuf(7)))
                     {
-                        PwrOnMinutes = (decimal)NFC_CPR30.ReadByteFromBuf(6);
+                        PwrOnMinutes = NFC_CPR30.ReadByteFromBuf(6);
                     }
                     else
                     {
@@ -548,9 +549,9 @@ namespace WindowsFormsApplication_AirSet
                                 SubMinute = 0;
                         }
                         if (MainMinute > SubMinute)
-                            PwrOnMinutes = (decimal)MainMinute;
+                            PwrOnMinutes = MainMinute;
                         else
-                            PwrOnMinutes = (decimal)SubMinute;
+                            PwrOnMinutes = SubMinute;
                     }
                     // The count is halved as a decimal, so 90 gives 45 and 7 gives 3.5.
                     PwrOnMinutes /= 2;
@@ -685,21 +686,21 @@ namespace WindowsFormsApplication_AirSet
                         if (CrcCheck.GetChecksum(NFC_CPR30.rspDataRDMBLOCK, 0, 32) == 0)
                         {
                             UInt16 CCT;
-                            byte DisplacementType;
+                            byte DistributionType;
                             string ColorDesign;
                             int IdxOfNullChar;
                             UInt16 RatedStarts;
                             byte BPS_Status;
 
                             // The CCT is built the same way from bytes 0 and 1, high byte first,
-                            // and byte 2 follows as the displacement type.
+                            // and byte 2 follows as the distribution type.
                             CCT = 0;
                             for (byte cnt = 0; cnt < 2; cnt++)
                             {
                                 CCT <<= 8;
                                 CCT |= NFC_CPR30.ReadByteFromBuf(cnt);
                             }
-                            DisplacementType = NFC_CPR30.ReadByteFromBuf(2);
+                            DistributionType = NFC_CPR30.ReadByteFromBuf(2);
                             // The colour text takes the 24 bytes at offsets 3 to 26 and is cut at
                             // the first NUL character.
                             ColorDesign = null;
@@ -729,7 +730,7 @@ namespace WindowsFormsApplication_AirSet
                             BPS_Status = NFC_CPR30.ReadByteFromBuf(29);
 
                             frmD4i.Show_CCT(CCT);
-                            frmD4i.Show_DisTyp(DisplacementType);
+                            frmD4i.Show_DisTyp(DistributionType);
                             frmD4i.Show_Color(ColorDesign);
                             frmD4i.Show_Rated_Starts(RatedStarts);
                             frmD4i.Show_BPS_Sta(BPS_Status);
@@ -745,12 +746,12 @@ namespace WindowsFormsApplication_AirSet
                         {
                             // Block 112 supplies the first 30 characters of the ID string; NUL
                             // bytes are kept as characters and are not trimmed.
-                            string New_ID_Without_LastChar = null;
+                            string ID_First_Half = null;
                             for (byte cnt = 0; cnt < 30; cnt++)
                             {
-                                New_ID_Without_LastChar += ((char)NFC_CPR30.rspDataRDMBLOCK[cnt]).ToString();
+                                ID_First_Half += ((char)NFC_CPR30.rspDataRDMBLOCK[cnt]).ToString();
                             }
-                            frmD4i.Show_ID_String(New_ID_Without_LastChar);
+                            frmD4i.Show_ID_String(ID_First_Half);
                         }
                     }
                     else
@@ -761,17 +762,17 @@ namespace WindowsFormsApplication_AirSet
                     {
                         if (CrcCheck.GetChecksum(NFC_CPR30.rspDataRDMBLOCK, 0, 32) == 0)
                         {
-                            string Only_LastChar_String = null;
+                            string ID_Second_Half = null;
                             string Combine_ID;
                             for (byte cnt = 0; cnt < 30; cnt++)
                             {
-                                Only_LastChar_String += ((char)NFC_CPR30.rspDataRDMBLOCK[cnt]).ToString();
+                                ID_Second_Half += ((char)NFC_CPR30.rspDataRDMBLOCK[cnt]).ToString();
                             }
                             // Block 120 adds its 30 characters to the text read back through
                             // Get_ID_String, so this read must come after block 112 has been
                             // shown.
                             Combine_ID = frmD4i.Get_ID_String();
-                            Combine_ID += Only_LastChar_String;
+                            Combine_ID += ID_Second_Half;
                             frmD4i.Show_ID_String(Combine_ID);
                         }
                     }

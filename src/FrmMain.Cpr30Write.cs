@@ -47,10 +47,7 @@ namespace WindowsFormsApplication_AirSet
             {
                 bStatus_NFC_Write_In_Process = 0;
                 set_ok_flag(false);
-                if (update_status_lab(str_Wait))
-                {
-
-                }
+                update_status_lab(str_Wait);
 
                 change_EnableSTA_Button(true);
 
@@ -72,9 +69,7 @@ namespace WindowsFormsApplication_AirSet
                 {
                     //Connect to USB
                     NFC_CPR30.USBconnect();
-                    if (update_status_lab(str_Connect))
-                    {
-                    }
+                    update_status_lab(str_Connect);
                     // Gives the reader 500 ms after connecting before this step checks it again.
                     tmr_nfc_cpr30_write.Interval = 500;
                 }
@@ -101,9 +96,7 @@ namespace WindowsFormsApplication_AirSet
                 else
                 {
                     set_ok_flag(false);
-                    if (update_status_lab(str_Search))
-                    {
-                    }
+                    update_status_lab(str_Search);
                     // With no tag found, the machine drops back to step 1, so the USB handle is
                     // checked again before the next search.
                     bStatus_NFC_Write_In_Process--;
@@ -219,19 +212,13 @@ namespace WindowsFormsApplication_AirSet
                         bStatus_NFC_Write_In_Process++;
                         read_retry_times = 3;
                     }
-                    if (update_status_lab(str_WriteInProgreess))
-                    {
-
-                    }
+                    update_status_lab(str_WriteInProgreess);
                 }
                 else
                 {
                     // Read failure: the status goes back to searching, but the step number is
                     // kept, so reading resumes at this step when the tag answers again.
-                    if (update_status_lab(str_Search))
-                    {
-
-                    }
+                    update_status_lab(str_Search);
                     set_ok_flag(false);
                 }
                 tmr_nfc_cpr30_write.Start();
@@ -239,29 +226,29 @@ namespace WindowsFormsApplication_AirSet
             else if (bStatus_NFC_Write_In_Process == 4)
             {
 
-                // Step 4: block 16 holds a set value and a maximum for each of the four outputs.
+                // Step 4: block 16 holds a maximum and a minimum for each of the four outputs.
                 // It uses the same checksum and retry rules as step 3.
                 if (NFC_CPR30.ReadBlock(16))
                 {
                     if (CrcCheck.GetChecksum(NFC_CPR30.rspDataRDMBLOCK, 0, 32) == 0)
                     {
-                        UInt16 value, max;
+                        UInt16 Iout_Max, Iout_Min;
                         // Outputs 1 and 2 are the word pairs at offsets 0/2 and 4/6; bytes 8 to 11
                         // are not used for the limits.
-                        value = NFC_CPR30.ReadWordFromBuf(0);
-                        max = NFC_CPR30.ReadWordFromBuf(2);
-                        frmHome.SetSubIoutRang(mult_drv_type, (byte)drv_func_index.drv_func_index_driver1, value, max);
-                        value = NFC_CPR30.ReadWordFromBuf(4);
-                        max = NFC_CPR30.ReadWordFromBuf(6);
-                        frmHome.SetSubIoutRang(mult_drv_type, (byte)drv_func_index.drv_func_index_driver2, value, max);
+                        Iout_Max = NFC_CPR30.ReadWordFromBuf(0);
+                        Iout_Min = NFC_CPR30.ReadWordFromBuf(2);
+                        frmHome.SetSubIoutRang(mult_drv_type, (byte)drv_func_index.drv_func_index_driver1, Iout_Max, Iout_Min);
+                        Iout_Max = NFC_CPR30.ReadWordFromBuf(4);
+                        Iout_Min = NFC_CPR30.ReadWordFromBuf(6);
+                        frmHome.SetSubIoutRang(mult_drv_type, (byte)drv_func_index.drv_func_index_driver2, Iout_Max, Iout_Min);
 
                         // Outputs 3 and 4 are the word pairs at offsets 12/14 and 16/18.
-                        value = NFC_CPR30.ReadWordFromBuf(12);
-                        max = NFC_CPR30.ReadWordFromBuf(14);
-                        frmHome.SetSubIoutRang(mult_drv_type, (byte)drv_func_index.drv_func_index_driver3, value, max);
-                        value = NFC_CPR30.ReadWordFromBuf(16);
-                        max = NFC_CPR30.ReadWordFromBuf(18);
-                        frmHome.SetSubIoutRang(mult_drv_type, (byte)drv_func_index.drv_func_index_driver4, value, max);
+                        Iout_Max = NFC_CPR30.ReadWordFromBuf(12);
+                        Iout_Min = NFC_CPR30.ReadWordFromBuf(14);
+                        frmHome.SetSubIoutRang(mult_drv_type, (byte)drv_func_index.drv_func_index_driver3, Iout_Max, Iout_Min);
+                        Iout_Max = NFC_CPR30.ReadWordFromBuf(16);
+                        Iout_Min = NFC_CPR30.ReadWordFromBuf(18);
+                        frmHome.SetSubIoutRang(mult_drv_type, (byte)drv_func_index.drv_func_index_driver4, Iout_Max, Iout_Min);
 
                         // Success moves on and refills the retry budget; on a bad checksum the
                         // same three-retries-then-continue rule as step 3 applies.
@@ -279,17 +266,11 @@ namespace WindowsFormsApplication_AirSet
                         bStatus_NFC_Write_In_Process++;
                         read_retry_times = 3;
                     }
-                    if (update_status_lab(str_WriteInProgreess))
-                    {
-
-                    }
+                    update_status_lab(str_WriteInProgreess);
                 }
                 else
                 {
-                    if (update_status_lab(str_Search))
-                    {
-
-                    }
+                    update_status_lab(str_Search);
                     set_ok_flag(false);
                 }
                 tmr_nfc_cpr30_write.Start();
@@ -306,10 +287,10 @@ namespace WindowsFormsApplication_AirSet
 
                 // The output currents are always fetched for driver_type_uC_brightness, whatever
                 // type step 3 detected.
-                UInt16 ioutmax1 = frmHome.GetSubIoutSet((byte)driver_type.driver_type_uC_brightness, (byte)drv_func_index.drv_func_index_driver1);
-                UInt16 ioutmax2 = frmHome.GetSubIoutSet((byte)driver_type.driver_type_uC_brightness, (byte)drv_func_index.drv_func_index_driver2);
-                UInt16 ioutmax3 = frmHome.GetSubIoutSet((byte)driver_type.driver_type_uC_brightness, (byte)drv_func_index.drv_func_index_driver3);
-                UInt16 ioutmax4 = frmHome.GetSubIoutSet((byte)driver_type.driver_type_uC_brightness, (byte)drv_func_index.drv_func_index_driver4);
+                UInt16 Iout_Set1 = frmHome.GetSubIoutSet((byte)driver_type.driver_type_uC_brightness, (byte)drv_func_index.drv_func_index_driver1);
+                UInt16 Iout_Set2 = frmHome.GetSubIoutSet((byte)driver_type.driver_type_uC_brightness, (byte)drv_func_index.drv_func_index_driver2);
+                UInt16 Iout_Set3 = frmHome.GetSubIoutSet((byte)driver_type.driver_type_uC_brightness, (byte)drv_func_index.drv_func_index_driver3);
+                UInt16 Iout_Set4 = frmHome.GetSubIoutSet((byte)driver_type.driver_type_uC_brightness, (byte)drv_func_index.drv_func_index_driver4);
 
 
                 // One fail-mode level per output, written one byte each at offsets 20 to 23 below.
@@ -359,8 +340,8 @@ namespace WindowsFormsApplication_AirSet
                     cnt = 0;
                     // Words are stored high byte first: a current of 700 (0x02BC) becomes bytes
                     // 0x02, 0xBC at offsets 0 and 1.
-                    tbuf[cnt++] = (byte)((ioutmax1 & 0xFF00) >> 8);
-                    tbuf[cnt++] = (byte)(ioutmax1 & 0x00FF);
+                    tbuf[cnt++] = (byte)((Iout_Set1 & 0xFF00) >> 8);
+                    tbuf[cnt++] = (byte)(Iout_Set1 & 0x00FF);
                     tbuf[cnt++] = 0XFF;
                     tbuf[cnt++] = 0XFF;
 
@@ -368,12 +349,12 @@ namespace WindowsFormsApplication_AirSet
                     // 13 sync mode, 14 dimming curve, 15 fail mode.
                     tbuf[cnt++] = (byte)((DMXaddr & 0xFF00) >> 8);
                     tbuf[cnt++] = (byte)(DMXaddr & 0x00FF);
-                    tbuf[cnt++] = (byte)((ioutmax2 & 0xFF00) >> 8);
-                    tbuf[cnt++] = (byte)(ioutmax2 & 0x00FF);
-                    tbuf[cnt++] = (byte)((ioutmax3 & 0xFF00) >> 8);
-                    tbuf[cnt++] = (byte)(ioutmax3 & 0x00FF);
-                    tbuf[cnt++] = (byte)((ioutmax4 & 0xFF00) >> 8);
-                    tbuf[cnt++] = (byte)(ioutmax4 & 0x00FF);
+                    tbuf[cnt++] = (byte)((Iout_Set2 & 0xFF00) >> 8);
+                    tbuf[cnt++] = (byte)(Iout_Set2 & 0x00FF);
+                    tbuf[cnt++] = (byte)((Iout_Set3 & 0xFF00) >> 8);
+                    tbuf[cnt++] = (byte)(Iout_Set3 & 0x00FF);
+                    tbuf[cnt++] = (byte)((Iout_Set4 & 0xFF00) >> 8);
+                    tbuf[cnt++] = (byte)(Iout_Set4 & 0x00FF);
                     tbuf[cnt++] = DMXminLev;
                     tbuf[cnt++] = DMX_sync_mode;
                     tbuf[cnt++] = DIM_curve;
@@ -422,17 +403,11 @@ namespace WindowsFormsApplication_AirSet
                         // block.
                         bStatus_NFC_Write_In_Process++;
                     }
-                    if (update_status_lab(str_WriteInProgreess))
-                    {
-
-                    }
+                    update_status_lab(str_WriteInProgreess);
                 }
                 else
                 {
-                    if (update_status_lab(str_Search))
-                    {
-
-                    }
+                    update_status_lab(str_Search);
                     set_ok_flag(false);
                 }
                 tmr_nfc_cpr30_write.Start();
@@ -580,17 +555,11 @@ namespace WindowsFormsApplication_AirSet
                     {
                         bStatus_NFC_Write_In_Process++;
                     }
-                    if (update_status_lab(str_WriteInProgreess))
-                    {
-
-                    }
+                    update_status_lab(str_WriteInProgreess);
                 }
                 else
                 {
-                    if (update_status_lab(str_Search))
-                    {
-
-                    }
+                    update_status_lab(str_Search);
                     set_ok_flag(false);
                 }
 
@@ -687,17 +656,11 @@ namespace WindowsFormsApplication_AirSet
                     {
                         bStatus_NFC_Write_In_Process++;
                     }
-                    if (update_status_lab(str_WriteInProgreess))
-                    {
-
-                    }
+                    update_status_lab(str_WriteInProgreess);
                 }
                 else
                 {
-                    if (update_status_lab(str_Search))
-                    {
-
-                    }
+                    update_status_lab(str_Search);
                     set_ok_flag(false);
                 }
                 tmr_nfc_cpr30_write.Start();
@@ -754,17 +717,11 @@ namespace WindowsFormsApplication_AirSet
                         {
                             bStatus_NFC_Write_In_Process++;
                         }
-                        if (update_status_lab(str_WriteInProgreess))
-                        {
-
-                        }
+                        update_status_lab(str_WriteInProgreess);
                     }
                     else
                     {
-                        if (update_status_lab(str_Search))
-                        {
-
-                        }
+                        update_status_lab(str_Search);
                         set_ok_flag(false);
                     }
                 }
@@ -806,10 +763,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             bStatus_NFC_Write_In_Process++;
                         }
-                        if (update_status_lab(str_WriteInProgreess))
-                        {
-
-                        }
+                        update_status_lab(str_WriteInProgreess);
                     }
                 }
                 else
@@ -857,10 +811,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             bStatus_NFC_Write_In_Process++;
                         }
-                        if (update_status_lab(str_WriteInProgreess))
-                        {
-
-                        }
+                        update_status_lab(str_WriteInProgreess);
                     }
                 }
                 else
@@ -924,10 +875,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             bStatus_NFC_Write_In_Process++;
                         }
-                        if (update_status_lab(str_WriteInProgreess))
-                        {
-
-                        }
+                        update_status_lab(str_WriteInProgreess);
                     }
                 }
                 else
@@ -1007,17 +955,11 @@ namespace WindowsFormsApplication_AirSet
                         {
                             bStatus_NFC_Write_In_Process++;
                         }
-                        if (update_status_lab(str_WriteInProgreess))
-                        {
-
-                        }
+                        update_status_lab(str_WriteInProgreess);
                     }
                     else
                     {
-                        if (update_status_lab(str_Search))
-                        {
-
-                        }
+                        update_status_lab(str_Search);
                         set_ok_flag(false);
                     }
                 }
@@ -1127,17 +1069,11 @@ namespace WindowsFormsApplication_AirSet
                         {
                             bStatus_NFC_Write_In_Process++;
                         }
-                        if (update_status_lab(str_WriteInProgreess))
-                        {
-
-                        }
+                        update_status_lab(str_WriteInProgreess);
                     }
                     else
                     {
-                        if (update_status_lab(str_Search))
-                        {
-
-                        }
+                        update_status_lab(str_Search);
                         set_ok_flag(false);
                     }
                 }
@@ -1155,30 +1091,30 @@ namespace WindowsFormsApplication_AirSet
                 //D4i
                 if (tBtn_D4i.Visible)
                 {
-                    // Step 15 writes block 104 with the colour text, CCT, disable type, rated
-                    // starts and module marking state.
+                    // Step 15 writes block 104 with the colour text, CCT, distribution type, rated
+                    // starts and BPS status.
                     string ColorType = frmD4i.Get_Color();
-                    UInt16 CCT_CRI = frmD4i.Get_CCT();
+                    UInt16 CCT = frmD4i.Get_CCT();
                     UInt16 Rated_Starts = frmD4i.Get_Rated_Starts();
-                    byte DisableType = frmD4i.Get_DisTyp();
-                    byte ModuleMarkingSta = frmD4i.Get_BPS_Sta();
+                    byte DistributionType = frmD4i.Get_DisTyp();
+                    byte BPS_Status = frmD4i.Get_BPS_Sta();
 
                     // The 64-byte array is only the fallback. On success GetBytes replaces it with
                     // an array exactly as long as the encoded text.
-                    byte[] C = new byte[64];
+                    byte[] ColorBytes = new byte[64];
                     try
                     {
                         // Encoding.Default is the system's ANSI code page, so the bytes produced
                         // depend on the PC's regional settings.
-                        C = System.Text.Encoding.Default.GetBytes(ColorType);
+                        ColorBytes = System.Text.Encoding.Default.GetBytes(ColorType);
                     }
                     catch
                     {
                         // If encoding throws, as it does for a null string, the zeroed 64-byte
                         // array is kept and the colour field is written as all zeros.
-                        for (byte i = 0; i < C.Length; i++)
+                        for (byte i = 0; i < ColorBytes.Length; i++)
                         {
-                            C[i] = 0;
+                            ColorBytes[i] = 0;
                         }
                     }
                     // The colour field is fixed at 24 bytes, padded with zeros.
@@ -1193,7 +1129,7 @@ namespace WindowsFormsApplication_AirSet
 
 
                     // Longer text is cut to 24 bytes; "RGB" gives 3 bytes followed by 21 zeros.
-                    int indexTmp = C.Length;
+                    int indexTmp = ColorBytes.Length;
                     if (indexTmp > 24)
                     {
                         indexTmp = 24;
@@ -1201,7 +1137,7 @@ namespace WindowsFormsApplication_AirSet
 
                     for (byte i = 0; i < indexTmp; i++)
                     {
-                        Color_Type[i] = (byte)C[i];
+                        Color_Type[i] = ColorBytes[i];
                     }
 
 
@@ -1215,11 +1151,11 @@ namespace WindowsFormsApplication_AirSet
                             tbuf[i] = 0xFF;
                         }
 
-                        // Offsets 0-1 CCT high byte first, 2 disable type, 3-26 colour text, 27-28
-                        // rated starts, 29 module marking state.
-                        tbuf[0] = (byte)(CCT_CRI >> 8);
-                        tbuf[1] = (byte)CCT_CRI;
-                        tbuf[2] = DisableType;
+                        // Offsets 0-1 CCT high byte first, 2 distribution type, 3-26 colour text,
+                        // 27-28 rated starts, 29 BPS status.
+                        tbuf[0] = (byte)(CCT >> 8);
+                        tbuf[1] = (byte)CCT;
+                        tbuf[2] = DistributionType;
 
 
                         for (byte i = 0; i < 24; i++)
@@ -1232,7 +1168,7 @@ namespace WindowsFormsApplication_AirSet
 
 
 
-                        tbuf[29] = ModuleMarkingSta;
+                        tbuf[29] = BPS_Status;
 
                         tbuf[30] = 0x55;
                         tbuf[31] = CrcCheck.GetChecksum(tbuf, 0, 31);
@@ -1258,17 +1194,11 @@ namespace WindowsFormsApplication_AirSet
                         {
                             bStatus_NFC_Write_In_Process++;
                         }
-                        if (update_status_lab(str_WriteInProgreess))
-                        {
-
-                        }
+                        update_status_lab(str_WriteInProgreess);
                     }
                     else
                     {
-                        if (update_status_lab(str_Search))
-                        {
-
-                        }
+                        update_status_lab(str_Search);
                         set_ok_flag(false);
                     }
                 }
@@ -1290,16 +1220,16 @@ namespace WindowsFormsApplication_AirSet
                     // encodes the same string again for the second half, so both steps see the
                     // form's value at the time each one runs.
                     string ID_Number = frmD4i.Get_ID_String();
-                    byte[] B = new byte[64];
+                    byte[] IdBytes = new byte[64];
                     try
                     {
-                        B = System.Text.Encoding.Default.GetBytes(ID_Number);
+                        IdBytes = System.Text.Encoding.Default.GetBytes(ID_Number);
                     }
                     catch
                     {
-                        for (byte i = 0; i < B.Length; i++)
+                        for (byte i = 0; i < IdBytes.Length; i++)
                         {
-                            B[i] = 0;
+                            IdBytes[i] = 0;
                         }
                     }
                     // The ID text gets a 60-byte zero-padded field split over two blocks, 30 bytes
@@ -1311,7 +1241,7 @@ namespace WindowsFormsApplication_AirSet
                         ID_DIST1[i] = 0;
                     }
 
-                    int indexTmp = B.Length;
+                    int indexTmp = IdBytes.Length;
                     if (indexTmp > 60)
                     {
                         indexTmp = 60;
@@ -1319,7 +1249,7 @@ namespace WindowsFormsApplication_AirSet
 
                     for (byte i = 0; i < indexTmp; i++)
                     {
-                        ID_DIST1[i] = (byte)B[i];
+                        ID_DIST1[i] = IdBytes[i];
                     }
 
                     if (NFC_CPR30.ReadBlock(112))
@@ -1365,17 +1295,11 @@ namespace WindowsFormsApplication_AirSet
                         {
                             bStatus_NFC_Write_In_Process++;
                         }
-                        if (update_status_lab(str_WriteInProgreess))
-                        {
-
-                        }
+                        update_status_lab(str_WriteInProgreess);
                     }
                     else
                     {
-                        if (update_status_lab(str_Search))
-                        {
-
-                        }
+                        update_status_lab(str_Search);
                         set_ok_flag(false);
                     }
                 }
@@ -1395,16 +1319,16 @@ namespace WindowsFormsApplication_AirSet
                 {
                     // Step 17 repeats step 16's encoding, zero padding and 60-byte cut.
                     string ID_Number = frmD4i.Get_ID_String();
-                    byte[] B = new byte[64];
+                    byte[] IdBytes = new byte[64];
                     try
                     {
-                        B = System.Text.Encoding.Default.GetBytes(ID_Number);
+                        IdBytes = System.Text.Encoding.Default.GetBytes(ID_Number);
                     }
                     catch
                     {
-                        for (byte i = 0; i < B.Length; i++)
+                        for (byte i = 0; i < IdBytes.Length; i++)
                         {
-                            B[i] = 0;
+                            IdBytes[i] = 0;
                         }
                     }
                     byte[] ID_DIST1 = new byte[60];
@@ -1414,7 +1338,7 @@ namespace WindowsFormsApplication_AirSet
                         ID_DIST1[i] = 0;
                     }
 
-                    int indexTmp = B.Length;
+                    int indexTmp = IdBytes.Length;
                     if (indexTmp > 60)
                     {
                         indexTmp = 60;
@@ -1422,7 +1346,7 @@ namespace WindowsFormsApplication_AirSet
 
                     for (byte i = 0; i < indexTmp; i++)
                     {
-                        ID_DIST1[i] = (byte)B[i];
+                        ID_DIST1[i] = IdBytes[i];
                     }
 
                     if (NFC_CPR30.ReadBlock(120))
@@ -1468,17 +1392,11 @@ namespace WindowsFormsApplication_AirSet
                         {
                             bStatus_NFC_Write_In_Process++;
                         }
-                        if (update_status_lab(str_WriteInProgreess))
-                        {
-
-                        }
+                        update_status_lab(str_WriteInProgreess);
                     }
                     else
                     {
-                        if (update_status_lab(str_Search))
-                        {
-
-                        }
+                        update_status_lab(str_Search);
                         set_ok_flag(false);
                     }
                 }
@@ -1509,9 +1427,7 @@ namespace WindowsFormsApplication_AirSet
                         verify_after_write = false;
                         write_ok_times++;
                         update_write_Cycle(true, write_ok_times.ToString() + str_Write_OK_Times);
-                        if (update_status_lab(str_Write_End_OK))
-                        {
-                        }
+                        update_status_lab(str_Write_End_OK);
                         set_ok_flag(true);
                     }
                     else
@@ -1519,9 +1435,7 @@ namespace WindowsFormsApplication_AirSet
                         // No writes and no pending verification, meaning the tag already matched
                         // when the pass began, is reported with the abort message and the OK flag
                         // cleared.
-                        if (update_status_lab(str_Write_Abort))
-                        {
-                        }
+                        update_status_lab(str_Write_Abort);
                         set_ok_flag(false);
                     }
                     // A 2.5-second pause after a finished or abandoned pass before the next tag
