@@ -23,7 +23,7 @@ namespace WindowsFormsApplication_AirSet
     {
         #region Parameter Settings
         /// <summary>
-        /// Finds the model's power limit, OVP and lowest_Vo by substring match on the driver name,
+        /// Finds the model's power limit and current range (Imax, Imin) by driver name substring,
         /// derives a voltage range from the set current, and writes the results into the labels of
         /// channel index (1 to 4; any other index changes nothing). Each model block is a separate
         /// if, so if a name contained two model strings the later block would win. A name matching
@@ -33,164 +33,164 @@ namespace WindowsFormsApplication_AirSet
         private void TYK_Drv_Param_update(Byte index, ushort uiIout)
         {
             string driver = drv_name.Text;
-            UInt32 Vout_Max, Vout_Min;
+            UInt32 Vout_Min, Vout_Max;
             UInt32 Max_Power = 0;
-            UInt32 OVP = 0;
-            UInt32 lowest_Vo = 0;
+            UInt32 Imax = 0;
+            UInt32 Imin = 0;
 
             if (driver.Contains("TYKQ800-C070"))
             {
                 Max_Power = 200;
-                OVP = 700;
-                lowest_Vo = 400;
+                Imax = 700;
+                Imin = 400;
             }
 
             if (driver.Contains("TYKQ1K2-C105"))
             {
                 Max_Power = 300;
-                OVP = 1050;
-                lowest_Vo = 600;
+                Imax = 1050;
+                Imin = 600;
             }
 
             if (driver.Contains("TYKQ1K6-C105") == true)
             {
                 Max_Power = 400;
-                OVP = 1050;
-                lowest_Vo = 800;
+                Imax = 1050;
+                Imin = 800;
             }
 
             if (driver.Contains("TYKQ1K6-C140") == true)
             {
                 Max_Power = 400;
-                OVP = 1400;
-                lowest_Vo = 1050;
+                Imax = 1400;
+                Imin = 1050;
             }
 
             if (driver.Contains("TYKQ2K0-C140") == true)
             {
                 Max_Power = 500;
-                OVP = 1400;
-                lowest_Vo = 1000;
+                Imax = 1400;
+                Imin = 1000;
             }
 
             if (driver.Contains("TYKQ2K0-C210") == true)
             {
                 Max_Power = 500;
-                OVP = 2100;
-                lowest_Vo = 1400;
+                Imax = 2100;
+                Imin = 1400;
             }
 
             if (driver.Contains("TYKT600-C070"))
             {
                 Max_Power = 200;
-                OVP = 700;
-                lowest_Vo = 400;
+                Imax = 700;
+                Imin = 400;
             }
 
             if (driver.Contains("TYKT900-C105"))
             {
                 Max_Power = 300;
-                OVP = 1050;
-                lowest_Vo = 600;
+                Imax = 1050;
+                Imin = 600;
             }
 
             if (driver.Contains("TYKT1K2-C105") == true)
             {
                 Max_Power = 400;
-                OVP = 1050;
-                lowest_Vo = 800;
+                Imax = 1050;
+                Imin = 800;
             }
 
             if (driver.Contains("TYKT1K2-C140") == true)
             {
                 Max_Power = 400;
-                OVP = 1400;
-                lowest_Vo = 1050;
+                Imax = 1400;
+                Imin = 1050;
             }
 
             if (driver.Contains("TYKT1K5-C140") == true)
             {
                 Max_Power = 500;
-                OVP = 1400;
-                lowest_Vo = 1000;
+                Imax = 1400;
+                Imin = 1000;
             }
 
             if (driver.Contains("TYKT1K5-C210") == true)
             {
                 Max_Power = 500;
-                OVP = 2100;
-                lowest_Vo = 1400;
+                Imax = 2100;
+                Imin = 1400;
             }
 
             if (driver.Contains("TYKT1K8-C170") == true)
             {
                 Max_Power = 600;
-                OVP = 1700;
-                lowest_Vo = 1200;
+                Imax = 1700;
+                Imin = 1200;
             }
 
             if (driver.Contains("TYKT1K8-C210") == true)
             {
                 Max_Power = 600;
-                OVP = 2100;
-                lowest_Vo = 1700;
+                Imax = 2100;
+                Imin = 1700;
             }
 
-            // Both limits are power divided by current, using a factor of 1000 for the minimum and
-            // 600 for the maximum, so before rounding Vout_Max is 60 % of Vout_Min. Example for
-            // TYKQ1K6-C105 (400, lowest_Vo 800) at 900: 400000 / 900 = 444.44 truncates to 444,
-            // and the fraction 0.44 is above 0.4, so Vout_Min becomes 445. Likewise 240000 / 900 =
-            // 266.67 gives Vout_Max 267.
+            // Both limits are power divided by current, using a factor of 600 for the minimum and
+            // 1000 for the maximum, so before rounding Vout_Min is 60 % of Vout_Max. Example for
+            // TYKQ1K6-C105 (400, Imin 800) at 900: 400000 / 900 = 444.44 truncates to 444,
+            // and the fraction 0.44 is above 0.4, so Vout_Max becomes 445. Likewise 240000 / 900 =
+            // 266.67 gives Vout_Min 267.
             if (uiIout > 0 && Max_Power > 0)
             {
-                // Currents below lowest_Vo are replaced by lowest_Vo, so the voltage range stops
+                // Currents below Imin are replaced by Imin, so the voltage range stops
                 // growing below that point. For example, TYKQ1K6-C105 at 500 still uses 800 and
                 // shows 240000/800 = 300 and 400000/800 = 500, giving "300-500".
-                if (uiIout >= lowest_Vo)
+                if (uiIout >= Imin)
                 {
                     // A fraction is rounded up only when it is above 0.4, not at 0.5. The ushort
                     // cast truncates; the largest value any listed model reaches here is 600000 /
                     // 1200 = 500, well inside range.
-                    double Vo_L = (double)(Max_Power * 1000) / uiIout; //倍数
-                    Vout_Min = (ushort)Vo_L;
-                    if ((Vo_L - Vout_Min) > 0.4)
-                    {
-                        Vout_Min++;
-                    }
-
-                    double Vo_H = (double)(Max_Power * 600) / uiIout; //倍数
+                    double Vo_H = (double)(Max_Power * 1000) / uiIout; //倍数
                     Vout_Max = (ushort)Vo_H;
                     if ((Vo_H - Vout_Max) > 0.4)
                     {
                         Vout_Max++;
+                    }
+
+                    double Vo_L = (double)(Max_Power * 600) / uiIout; //倍数
+                    Vout_Min = (ushort)Vo_L;
+                    if ((Vo_L - Vout_Min) > 0.4)
+                    {
+                        Vout_Min++;
                     }
                 }
                 else
                 {
-                    double Vo_L = (double)(Max_Power * 1000) / lowest_Vo; //倍数
-                    Vout_Min = (ushort)Vo_L;
-                    if ((Vo_L - Vout_Min) > 0.4)
-                    {
-                        Vout_Min++;
-                    }
-
-                    double Vo_H = (double)(Max_Power * 600) / lowest_Vo; //倍数
+                    double Vo_H = (double)(Max_Power * 1000) / Imin; //倍数
                     Vout_Max = (ushort)Vo_H;
                     if ((Vo_H - Vout_Max) > 0.4)
                     {
                         Vout_Max++;
                     }
+
+                    double Vo_L = (double)(Max_Power * 600) / Imin; //倍数
+                    Vout_Min = (ushort)Vo_L;
+                    if ((Vo_L - Vout_Min) > 0.4)
+                    {
+                        Vout_Min++;
+                    }
                 }
 
-                // The current range label shows lowest_Vo divided by 10 with integer division (800
-                // gives 80), then OVP. The voltage label puts the maximum first and the minimum
+                // The current range label shows Imin divided by 10 with integer division (800
+                // gives 80), then Imax. The voltage label puts the minimum first and the maximum
                 // second. After the text is set, each unit label (mA, V, W) is moved to the right
                 // edge of its value label, so the unit sits directly after that label's current
                 // width.
                 if (index == 1)
                 {
-                    TYK_Iout_Range_sub_1.Text = (lowest_Vo / 10).ToString() + "-" + OVP.ToString();
-                    lab_TYK_VoRang_sub_1.Text = Vout_Max.ToString() + "-" + Vout_Min.ToString();
+                    TYK_Iout_Range_sub_1.Text = (Imin / 10).ToString() + "-" + Imax.ToString();
+                    lab_TYK_VoRang_sub_1.Text = Vout_Min.ToString() + "-" + Vout_Max.ToString();
                     lab_TYK_MaxP_sub_1.Text = Max_Power.ToString();
 
 
@@ -214,8 +214,8 @@ namespace WindowsFormsApplication_AirSet
                 // same texts and unit placement.
                 if (index == 2)
                 {
-                    TYK_Iout_Range_sub_2.Text = (lowest_Vo / 10).ToString() + "-" + OVP.ToString();
-                    lab_TYK_VoRang_sub_2.Text = Vout_Max.ToString() + "-" + Vout_Min.ToString();
+                    TYK_Iout_Range_sub_2.Text = (Imin / 10).ToString() + "-" + Imax.ToString();
+                    lab_TYK_VoRang_sub_2.Text = Vout_Min.ToString() + "-" + Vout_Max.ToString();
                     lab_TYK_MaxP_sub_2.Text = Max_Power.ToString();
 
                     Point x = TYK_Iout_Range_sub_2.Location;
@@ -236,8 +236,8 @@ namespace WindowsFormsApplication_AirSet
 
                 if (index == 3)
                 {
-                    TYK_Iout_Range_sub_3.Text = (lowest_Vo / 10).ToString() + "-" + OVP.ToString();
-                    lab_TYK_VoRang_sub_3.Text = Vout_Max.ToString() + "-" + Vout_Min.ToString();
+                    TYK_Iout_Range_sub_3.Text = (Imin / 10).ToString() + "-" + Imax.ToString();
+                    lab_TYK_VoRang_sub_3.Text = Vout_Min.ToString() + "-" + Vout_Max.ToString();
                     lab_TYK_MaxP_sub_3.Text = Max_Power.ToString();
 
                     Point x = TYK_Iout_Range_sub_3.Location;
@@ -258,8 +258,8 @@ namespace WindowsFormsApplication_AirSet
 
                 if (index == 4)
                 {
-                    TYK_Iout_Range_sub_4.Text = (lowest_Vo / 10).ToString() + "-" + OVP.ToString();
-                    lab_TYK_VoRang_sub_4.Text = Vout_Max.ToString() + "-" + Vout_Min.ToString();
+                    TYK_Iout_Range_sub_4.Text = (Imin / 10).ToString() + "-" + Imax.ToString();
+                    lab_TYK_VoRang_sub_4.Text = Vout_Min.ToString() + "-" + Vout_Max.ToString();
                     lab_TYK_MaxP_sub_4.Text = Max_Power.ToString();
 
                     Point x = TYK_Iout_Range_sub_4.Location;
@@ -338,29 +338,29 @@ namespace WindowsFormsApplication_AirSet
         /// </summary>
         private void rBt_Dim_TMR_CheckedChanged(object sender, EventArgs e)
         {
-            Form BaseStfos = this.ParentForm;
+            Form parentForm = this.ParentForm;
 
             bool enable = ((RadioButton)sender).Checked;
-            foreach (Control BaseStfosControl in BaseStfos.Controls)
+            foreach (Control childControl in parentForm.Controls)
             {
-                if (BaseStfosControl is Panel)
+                if (childControl is Panel)
                 {
-                    foreach (Control BaseStfosControl2 in BaseStfosControl.Controls)
+                    foreach (Control childControl2 in childControl.Controls)
                     {
-                        if (BaseStfosControl2 is Panel)
+                        if (childControl2 is Panel)
                         {
 
-                            foreach (Control BaseStfosControl3 in BaseStfosControl2.Controls)
+                            foreach (Control childControl3 in childControl2.Controls)
                             {
 
-                                if (BaseStfosControl3 is FormTmrDim)
+                                if (childControl3 is FormTmrDim)
                                 {
 
-                                    foreach (Control BaseStfosControl4 in BaseStfosControl3.Controls)
+                                    foreach (Control childControl4 in childControl3.Controls)
                                     {
-                                        if (BaseStfosControl4.Name == "pl_Tmr_F" || BaseStfosControl4.Name == "pl_Tmr_M" || BaseStfosControl4.Name == "pl_Tmr_P")
+                                        if (childControl4.Name == "pl_Tmr_F" || childControl4.Name == "pl_Tmr_M" || childControl4.Name == "pl_Tmr_P")
                                         {
-                                            BaseStfosControl4.Enabled = enable;
+                                            childControl4.Enabled = enable;
                                         }
                                     }
                                 }
@@ -370,9 +370,9 @@ namespace WindowsFormsApplication_AirSet
                         // toolStrip2 is matched at the second level, beside the inner panels. The
                         // tBtn_TMR button is clicked in code only when enabling, and only if its
                         // BackColor is not gray; disabling never clicks it.
-                        if (enable && BaseStfosControl2.Name == "toolStrip2")
+                        if (enable && childControl2.Name == "toolStrip2")
                         {
-                            foreach (ToolStripItem tsItem in ((ToolStrip)BaseStfosControl2).Items)
+                            foreach (ToolStripItem tsItem in ((ToolStrip)childControl2).Items)
                             {
                                 if (tsItem.Name == "tBtn_TMR" && (tsItem.BackColor != Color.Gray))
                                 {
@@ -393,33 +393,33 @@ namespace WindowsFormsApplication_AirSet
         /// </summary>
         private void rBt_CLO_ENA_CheckedChanged(object sender, EventArgs e)
         {
-            Form BaseStfos = this.ParentForm;
+            Form parentForm = this.ParentForm;
 
             bool enable = ((Telerik.WinControls.UI.RadToggleSwitchElement)sender).Value;
-            foreach (Control BaseStfosControl in BaseStfos.Controls)
+            foreach (Control childControl in parentForm.Controls)
             {
-                if (BaseStfosControl is Panel)
+                if (childControl is Panel)
                 {
-                    foreach (Control BaseStfosControl2 in BaseStfosControl.Controls)
+                    foreach (Control childControl2 in childControl.Controls)
                     {
-                        if (BaseStfosControl2 is Panel)
+                        if (childControl2 is Panel)
                         {
 
-                            foreach (Control BaseStfosControl3 in BaseStfosControl2.Controls)
+                            foreach (Control childControl3 in childControl2.Controls)
                             {
 
-                                if (BaseStfosControl3 is FormCLO)
+                                if (childControl3 is FormCLO)
                                 {
 
-                                    foreach (Control BaseStfosControl4 in BaseStfosControl3.Controls)
+                                    foreach (Control childControl4 in childControl3.Controls)
                                     {
-                                        if (BaseStfosControl4.Name == "pl_CLO_CFG")
+                                        if (childControl4.Name == "pl_CLO_CFG")
                                         {
-                                            foreach (Control BaseStfosControl5 in BaseStfosControl4.Controls)
+                                            foreach (Control childControl5 in childControl4.Controls)
                                             {
-                                                if (BaseStfosControl5 is NumericUpDown)
+                                                if (childControl5 is NumericUpDown)
                                                 {
-                                                    BaseStfosControl5.Enabled = enable;
+                                                    childControl5.Enabled = enable;
                                                 }
                                             }
                                         }
@@ -428,10 +428,10 @@ namespace WindowsFormsApplication_AirSet
                                         // or disabled along with the switch, and it is always
                                         // reset to off, whether the feature is being turned on or
                                         // off.
-                                        if (BaseStfosControl4 is Telerik.WinControls.UI.RadToggleSwitch)
+                                        if (childControl4 is Telerik.WinControls.UI.RadToggleSwitch)
                                         {
-                                            BaseStfosControl4.Enabled = enable;
-                                            ((Telerik.WinControls.UI.RadToggleSwitch)BaseStfosControl4).Value = false;
+                                            childControl4.Enabled = enable;
+                                            ((Telerik.WinControls.UI.RadToggleSwitch)childControl4).Value = false;
                                         }
                                     }
                                 }
@@ -440,9 +440,9 @@ namespace WindowsFormsApplication_AirSet
 
                         // As with the timer, turning on clicks tBtn_CLO unless its BackColor is
                         // gray.
-                        if (enable && BaseStfosControl2.Name == "toolStrip2")
+                        if (enable && childControl2.Name == "toolStrip2")
                         {
-                            foreach (ToolStripItem tsItem in ((ToolStrip)BaseStfosControl2).Items)
+                            foreach (ToolStripItem tsItem in ((ToolStrip)childControl2).Items)
                             {
                                 if (tsItem.Name == "tBtn_CLO" && (tsItem.BackColor != Color.Gray))
                                 {
@@ -495,7 +495,7 @@ namespace WindowsFormsApplication_AirSet
         {
             if (((RadioButton)sender).Checked)
             {
-                if ((RadioButton)sender == rBt_Chn_2)
+                if (sender == rBt_Chn_2)
                 {
                     lab_CH3.Visible = false;
                     lab_CH4.Visible = false;
@@ -544,7 +544,7 @@ namespace WindowsFormsApplication_AirSet
                     TYK_panel_CH3.Visible = false;
                     TYK_panel_CH4.Visible = false;
                 }
-                else if ((RadioButton)sender == rBt_Chn_3)
+                else if (sender == rBt_Chn_3)
                 {
                     lab_CH3.Visible = true;
                     lab_CH4.Visible = false;
@@ -711,10 +711,10 @@ namespace WindowsFormsApplication_AirSet
         private void TYK_dmx_FailModeTime_ValueChanged(object sender, EventArgs e)
         {
 
-            double Voeff = Convert.ToByte(TYK_dmx_FailModeTime.Value);
-            Voeff /= 10f;
+            double fail_time = Convert.ToByte(TYK_dmx_FailModeTime.Value);
+            fail_time /= 10f;
 
-            lab_TYK_dmx_FailModeTime.Text = "( " + Voeff.ToString("0.0") + "Sec )";
+            lab_TYK_dmx_FailModeTime.Text = "( " + fail_time.ToString("0.0") + "Sec )";
         }
 
         /// <summary>

@@ -86,7 +86,7 @@ namespace WindowsFormsApplication_AirSet
             if (TYK_DimCurve_Lin.Checked == true)
             {
                 if (DimLevMin == 1) dim_focu_rate = 0.001;
-                else dim_focu_rate = ((double)DimLevMin) / ((double)255);
+                else dim_focu_rate = (double)DimLevMin / 255;
             }
             else dim_focu_rate = ((double)DMX_LogTable[DimLevMin]) / 16000;
             // Level 0 on the linear curve yields 0 and is raised here, so it shows the same 0.10%
@@ -249,7 +249,7 @@ namespace WindowsFormsApplication_AirSet
             UInt16 iout_set = 0;
             decimal max = 0;
             decimal min = 0;
-            bool x = false;
+            bool clamped = false;
             
             try
             {
@@ -260,27 +260,27 @@ namespace WindowsFormsApplication_AirSet
             catch
             {
                 // These fallback values already sit inside their own bounds, so this path never
-                // sets x and never writes back.
+                // sets clamped and never writes back.
                 max = 40000;
                 min = 1;
                 iout_set = (UInt16)max;
             }
             finally
             {
-                x = false;
+                clamped = false;
                 if (iout_set > max)
                 {
                     iout_set = (UInt16)max;
-                    x = true;
+                    clamped = true;
                 }
                 if (iout_set < min)
                 {
                     iout_set = (UInt16)min;
-                    x = true;
+                    clamped = true;
                 }
             }
 
-            if (x)
+            if (clamped)
             {
                 Iout_set.Value = iout_set;
                 Driver_Info_update(iout_set);
@@ -918,12 +918,12 @@ namespace WindowsFormsApplication_AirSet
                 // 57.14, so the corners are at currents 70 and 700 and voltages 37.71 and 57.14.
                 if (Iset > Imax) { Iset = Imax; }
                 
-                var double_value = pwr * 1000 / Iset;
-                chart_Main.Series["Series3"].Points.AddXY(Iset, double_value);
-                chart_Main.Series["Series3"].Points.AddXY(Iset * 0.1, double_value);
-                chart_Main.Series["Series3"].Points.AddXY(Iset * 0.1, double_value * k);
-                chart_Main.Series["Series3"].Points.AddXY(Iset, double_value * k);
-                chart_Main.Series["Series3"].Points.AddXY(Iset, double_value);
+                var Vset = pwr * 1000 / Iset;
+                chart_Main.Series["Series3"].Points.AddXY(Iset, Vset);
+                chart_Main.Series["Series3"].Points.AddXY(Iset * 0.1, Vset);
+                chart_Main.Series["Series3"].Points.AddXY(Iset * 0.1, Vset * k);
+                chart_Main.Series["Series3"].Points.AddXY(Iset, Vset * k);
+                chart_Main.Series["Series3"].Points.AddXY(Iset, Vset);
             }
         }
 
